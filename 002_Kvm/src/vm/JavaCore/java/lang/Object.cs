@@ -1,0 +1,121 @@
+using System;
+using VM;
+using System.Threading;
+using System.Collections.Generic;
+namespace JavaCore.java.lang
+{
+  class Object
+  {
+    internal static void DefineNativeMethod( TCLDCVersion j2me, TDojaVersion doja, Dictionary<String, Method> native_methods )
+    {
+		native_methods.Add( "java/lang/Object.getClass()Ljava/lang/Class;", new getClass() );
+		native_methods.Add( "java/lang/Object.hashCode()I", new hashCode() );
+		native_methods.Add( "java/lang/Object.notify()V", new notify() );
+		native_methods.Add( "java/lang/Object.notifyAll()V", new notifyAll() );
+		native_methods.Add( "java/lang/Object.wait(J)V", new wait() );
+	}
+
+	public class getClass : Method
+	{
+		public	getClass() : base( (ushort)Modifier.ACC_PUBLIC | (ushort)Modifier.ACC_FINAL | (ushort)Modifier.ACC_NATIVE )
+		{
+			parameters_size       = parameters_real_size       = (ushort)1;
+		}
+		public override void Execute( Environment env )
+		{
+			JavaObject obj;
+
+			obj = env.DataStack.Pop() as JavaObject;
+			env.DataStack.Push( obj.jc );
+		}
+	}
+
+	public class hashCode : Method
+	{
+		public	hashCode() : base( (ushort)Modifier.ACC_PUBLIC | (ushort)Modifier.ACC_NATIVE )
+		{
+			parameters_size       = parameters_real_size       = (ushort)1;
+		}
+		public override void Execute( Environment env )
+		{
+			object o = env.DataStack.Pop();
+			CString cs = o as CString;
+			int h, off, count, i;
+
+			if( cs != null ) {
+				h = 0;
+				off = 0;
+				if( cs.fields[1] != null ) {
+					off = (int)cs.fields[1];
+				}
+				if( cs.fields[2] != null ) {
+					count = (int)cs.fields[2];
+				} else {
+					count = cs.s.Length;
+				}
+				for( i = 0; i < count; i++ ) {
+					h = (31 * h) + cs.s[off++];
+				}
+				env.DataStack.Push( h );
+				return;
+			}
+
+			String s = o as String;
+			if( s != null ) {
+				int length = s.Length;
+				int hash = 0;
+				int index = 0;
+				while( index < length ) {
+					hash = (31 * hash) + s[index++];
+				}
+				env.DataStack.Push( hash );
+				return;
+			}
+
+			env.Debug.Assert( false, "It is a method of non-implementation." ,ToString() );
+		}
+	}
+
+	public class notify : Method
+	{
+		public	notify() : base( (ushort)Modifier.ACC_PUBLIC | (ushort)Modifier.ACC_FINAL | (ushort)Modifier.ACC_NATIVE )
+		{
+			parameters_size       = parameters_real_size       = (ushort)1;
+		}
+		public override void Execute( Environment env )
+		{
+			env.Debug.Assert( false,"It is a method of non-implementation.",ToString() );
+		}
+	}
+
+	public class notifyAll : Method
+	{
+		public	notifyAll() : base( (ushort)Modifier.ACC_PUBLIC | (ushort)Modifier.ACC_FINAL | (ushort)Modifier.ACC_NATIVE )
+		{
+			parameters_size       = parameters_real_size       = (ushort)1;
+		}
+		public override void Execute( Environment env )
+		{
+			env.DataStack.Pop();
+		}
+	}
+
+	public class wait : Method
+	{
+		public	wait() : base( (ushort)Modifier.ACC_PUBLIC | (ushort)Modifier.ACC_FINAL | (ushort)Modifier.ACC_NATIVE )
+		{
+			parameters_size       = parameters_real_size       = (ushort)2;
+		}
+		public override void Execute( Environment env )
+		{
+			long l = env.DataStack.PopLong();
+			env.DataStack.Pop();
+
+			if( l == 0 ) {
+				l = 1;
+			}
+			Thread.Sleep( (int)l );
+		}
+	}
+  }
+}

@@ -1,0 +1,17 @@
+using Sce.PlayStation.Core;
+using Sce.PlayStation.Core.Graphics;
+
+namespace iAppli {
+    internal partial class AppMain {
+        private sealed partial class ChangeStringItem : JavaCore.Method {
+            public ChangeStringItem() : base((ushort)1) {
+                AppMain.ChangeStringItem method = this;
+                AppMain.ChangeStringItem target = this;
+                int size = 4;
+                ushort parameterSize = (ushort)size;
+                target.parameters_real_size = (ushort)size;
+                method.parameters_size = parameterSize;
+            }
+        }
+    }
+}
