@@ -5,7 +5,7 @@ using Sce.PlayStation.Core.Imaging;
 using Sce.PlayStation.Core.Input;
 
 namespace iAppli {
-	internal class AppMain {
+	internal partial class AppMain {
 		public static char[] TalkStack15(int hash) {
 			char[] m = null;
 			switch(hash) {

@@ -1,4 +1,3 @@
-using kvm;
 using kvm.utils;
 
 namespace iAppli {

@@ -1,6 +1,6 @@
 namespace iAppli
 {
-	internal class AppMain
+	internal partial class AppMain
 	{
 		public static char[] TalkStack4(int hash)
 		{

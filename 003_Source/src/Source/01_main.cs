@@ -202,17 +202,17 @@ namespace iAppli
 
 				float	wsx = (float)screenWidth / 960.0f;
 				float	wsy = (float)screenHeight / 544.0f;
-				float	w = m_string.Width * wsx;
-				float	h = m_string.Height * wsy;
+				float	tw = m_string.Width * wsx;
+				float	th = m_string.Height * wsy;
 
 				m_wvps = Matrix4.Ortho (0.0f, screenWidth,
 						screenHeight, 0.0f,
 						0.0f, 1.0f) *
 					Matrix4.Translation (
-							new Vector3 (x - w * 0.5f,
-							y - h * 0.5f, 0.0f)) *
-					Matrix4.Scale (new Vector3 (w,
-						h, 1.0f));
+							new Vector3 (x - tw * 0.5f,
+							y - th * 0.5f, 0.0f)) *
+					Matrix4.Scale (new Vector3 (tw,
+						th, 1.0f));
 			}
 
 			if (width == 0) {

@@ -4,7 +4,6 @@ using Sce.PlayStation.Core;
 using Sce.PlayStation.Core.Input;
 using Sce.PlayStation.Core.Graphics;
 using Sce.PlayStation.Core.Environment;
-using kvm.native;
 using kvm.utils;
 using System.Collections.Generic;
 

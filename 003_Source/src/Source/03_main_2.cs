@@ -3,7 +3,6 @@ using System.IO;
 using Sce.PlayStation.Core;
 using Sce.PlayStation.Core.Input;
 using Sce.PlayStation.Core.Graphics;
-using kvm.native;
 using kvm.utils;
 
 using System.Collections.Generic;

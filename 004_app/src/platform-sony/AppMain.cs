@@ -1,10 +1,9 @@
 using Sce.PlayStation.Core;
 using Sce.PlayStation.Core.Environment;
 using Sce.PlayStation.Core.Graphics;
-using Sce.PlayStation.HighLevel.UI;
 
 namespace iAppli {
-	internal class AppMain	{
+	internal partial class AppMain	{
 		public static char[] TalkStack24( int hash ){
 			char[] m = null;
 			switch( hash ){

@@ -2,7 +2,7 @@ using Sce.PlayStation.Core;
 using Sce.PlayStation.Core.Graphics;
 
 namespace iAppli {
-	internal class AppMain {
+	internal partial class AppMain {
 
 
 public static char[] TalkStack1(int hash){

@@ -80,10 +80,10 @@ namespace audio
 
 			Sound obj;
 
-			int size = (bytes[4] << 24 | bytes[5] << 16 | bytes[6] << 8 | bytes[7]) + 8;
+			int size = (bytes[offset + 4] << 24 | bytes[offset + 5] << 16 | bytes[offset + 6] << 8 | bytes[offset + 7]) + 8;
 
 			MD5CryptoServiceProvider hasher = new MD5CryptoServiceProvider();
-			byte[] hash = hasher.ComputeHash(bytes, 0, size);
+			byte[] hash = hasher.ComputeHash(bytes, offset, size);
 			var buf = new System.Text.StringBuilder();
 			foreach (var h in hash) {
 				buf.Append(h.ToString("x2"));
@@ -344,8 +344,8 @@ namespace audio
 				if (player != null) {
 					player.Volume = value / 127f;
 					se_vol = value;
-				} else if (bgmPlayer != null) {
-					bgmPlayer.Volume = value / 127f;
+				} else if (bgm != null) {
+					if (bgmPlayer != null) bgmPlayer.Volume = value / 127f;
 					bgm_vol = value;
 				}
 				attr.volume = value;

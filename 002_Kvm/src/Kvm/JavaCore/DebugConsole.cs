@@ -17,6 +17,10 @@ namespace JavaCore
 		{
 		}
 
+		public DebugConsole(string name)
+		{
+		}
+
 		public void Term()
 		{
 		}
@@ -34,6 +38,10 @@ namespace JavaCore
 		}
 
 		public void Log(int messageType, string text, string details)
+		{
+		}
+
+		public void Log(int messageType, string text)
 		{
 		}
 

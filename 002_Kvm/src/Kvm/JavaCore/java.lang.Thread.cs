@@ -348,7 +348,7 @@ namespace JavaCore.java.lang
 			{
 
 				JavaObject thisref = (JavaObject)env.DataStack.Pop();
-				if (env.vm.CLDCVersion >= VM.TCLDCVersion.Version11)
+				if (env.vm.CLDCVersion >= VM.TCLDCVersion.k11)
 				{
 					env.DataStack.Push("Thread[" + thisref.fields[3] + "," + thisref.fields[0] + "]");
 				}

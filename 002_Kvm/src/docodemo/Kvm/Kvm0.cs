@@ -1,5 +1,4 @@
 using JavaCore.com.nttdocomo.ui;
-using JavaCore.Initialize;
 using System;
 using System.Collections.Generic;
 using System.Security.Cryptography;
@@ -9,7 +8,7 @@ namespace JavaCore.com.nttdocomo.ui
     {
         internal static void DefineNativeMethod(VM.TCLDCVersion j2me, VM.TDojaVersion doja, Dictionary<string, Method> native_methods)
         {
-            if (doja >= VM.TDojaVersion.DoJaBasic)
+            if (doja >= VM.TDojaVersion.k21)
             {
                 native_methods.Add("com/nttdocomo/ui/ImageImpl.createImage0(III)I", new createImage0());
                 native_methods.Add("com/nttdocomo/ui/ImageImpl.getGraphics0(I)Lcom/nttdocomo/ui/Graphics;", new getGraphics0());
@@ -21,7 +20,7 @@ namespace JavaCore.com.nttdocomo.ui
                 native_methods.Add("com/nttdocomo/ui/ImageImpl.dispose0(I)V", new dispose0());
                 native_methods.Add("com/nttdocomo/ui/ImageImpl.installFinalizer()V", new installFinalizer());
             }
-            if (doja >= VM.TDojaVersion.DoJa40)
+            if (doja >= VM.TDojaVersion.k40)
             {
                 native_methods.Add("com/nttdocomo/ui/ImageImpl.copyGraphics0(II)Lcom/nttdocomo/ui/Graphics;", new copyGraphics0_II());
             }

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using JavaCore.Initialize;
 
 namespace JavaCore.com.nttdocomo.ui
 {
@@ -8,7 +7,7 @@ namespace JavaCore.com.nttdocomo.ui
     {
         internal static void DefineNativeMethod(VM.TCLDCVersion j2me, VM.TDojaVersion doja, Dictionary<string, Method> native_methods)
         {
-            if (doja >= VM.TDojaVersion.DoJaBasic)
+            if (doja >= VM.TDojaVersion.k21)
             {
                 native_methods.Add("com/nttdocomo/ui/MApplication.startTimer(I)V", new startTimer());
                 native_methods.Add("com/nttdocomo/ui/MApplication.stopTimer()V", new stopTimer());

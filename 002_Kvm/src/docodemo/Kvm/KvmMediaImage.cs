@@ -1,5 +1,4 @@
 using JavaCore.com.nttdocomo.ui;
-using JavaCore.Initialize;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -12,7 +11,7 @@ namespace JavaCore.com.nttdocomo.ui
 	{
 		internal static void DefineNativeMethod (VM.TCLDCVersion j2me, VM.TDojaVersion doja, Dictionary<string, Method>native_methods)
 		{
-			if (doja >= VM.TDojaVersion.DoJaBasic) {
+			if (doja >= VM.TDojaVersion.k21) {
 				native_methods.Add ("com/nttdocomo/ui/MediaImageImpl.init()V", new init ());
 				native_methods.Add ("com/nttdocomo/ui/MediaImageImpl.createImage([B)I", new createImage ());
 				native_methods.Add ("com/nttdocomo/ui/MediaImageImpl.start(IIIII)V", new start ());
@@ -42,7 +41,7 @@ namespace JavaCore.com.nttdocomo.ui
 
 			public override void Execute (Environment env)
 			{
-				var imageData = env.DataStack.PopByteArray () as byte[];
+				var imageData = env.DataStack.PopUnsignedByteArray ();
 				iGraphics.Image.CleanGifImage (imageData);
 				iGraphics.Image iimg;
 				var ckey = CreateHashCode (imageData);

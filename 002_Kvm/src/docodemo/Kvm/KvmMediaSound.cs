@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using audio;
-using JavaCore.Initialize;
 using Sound = audio.Sound;
 
 namespace JavaCore.com.nttdocomo.ui
@@ -10,7 +9,7 @@ namespace JavaCore.com.nttdocomo.ui
     {
         internal static void DefineNativeMethod(VM.TCLDCVersion j2me, VM.TDojaVersion doja, Dictionary<string, Method> native_methods)
         {
-            if (doja >= VM.TDojaVersion.DoJaBasic)
+            if (doja >= VM.TDojaVersion.k21)
             {
                 native_methods.Add("com/nttdocomo/ui/MediaSoundImpl.init()V", new init());
                 native_methods.Add("com/nttdocomo/ui/MediaSoundImpl.createSound([BII)I", new createSound());
@@ -52,7 +51,7 @@ namespace JavaCore.com.nttdocomo.ui
             {
                 int type = env.DataStack.PopInt();      // #am# int    type
                 int offset = env.DataStack.PopInt();    // #am# int    offset
-                var soundData = env.DataStack.PopByteArray() as byte[];    // #am# byte[] soundData
+                var soundData = env.DataStack.PopUnsignedByteArray();    // #am# byte[] soundData
 
 
                 Sound snd;
@@ -61,7 +60,7 @@ namespace JavaCore.com.nttdocomo.ui
                 {
                     for (; env.vm.SoundResource2[soundResourceCount] != null; ++soundResourceCount) ;
                 }
-                snd = audio.Sound.CreateSound (soundResourceCount, soundData, offset, type, env.vm.RunAppJam.CurrentDir);
+                snd = audio.Sound.CreateSound (soundResourceCount, soundData, offset, soundData.Length - offset, env.vm.RunAppJam.CurrentDir);
                 lock (env.vm.SoundResource2)
                 {
                     env.vm.SoundResource2[soundResourceCount] = snd;

@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using VM;
+using static JavaCore.VM;
 
 namespace JavaCore.com.nttdocomo.ui
 {
@@ -10,7 +10,7 @@ namespace JavaCore.com.nttdocomo.ui
 
 		internal static void DefineNativeMethod(TCLDCVersion j2me, TDojaVersion doja, Dictionary<string, Method> native_methods)
 		{
-			if (doja >= TDojaVersion.DoJa_1)
+			if (doja >= TDojaVersion.k21)
 			{
 				native_methods.Add("com/nttdocomo/ui/Graphics.createGraphics(I)I", new createGraphics());
 				native_methods.Add("com/nttdocomo/ui/Graphics.copyGraphics(II)I", new copyGraphics());
@@ -24,7 +24,7 @@ namespace JavaCore.com.nttdocomo.ui
 				native_methods.Add("com/nttdocomo/ui/Graphics.clearClip0(I)V", new clearClip0());
 				native_methods.Add("com/nttdocomo/ui/Graphics.copyArea0(IIIIIII)V", new copyArea0());
 				native_methods.Add("com/nttdocomo/ui/Graphics.setFont0(IIII)V", new setFont0());
-				if (doja >= TDojaVersion.DoJa_4) {
+				if (doja >= TDojaVersion.k40) {
 				    native_methods.Add("com/nttdocomo/ui/Graphics.setColor0(II)V", new setColor0_40());
 				} else {
 				    native_methods.Add("com/nttdocomo/ui/Graphics.setColor0(II)V", new setColor0());
@@ -48,7 +48,7 @@ namespace JavaCore.com.nttdocomo.ui
 				native_methods.Add("com/nttdocomo/ui/Graphics.unlock0(IZ)V", new unlock0());
 				native_methods.Add("com/nttdocomo/ui/Graphics.instantiate()Lcom/nttdocomo/ui/Graphics;", new instantiate());
 			}
-			if (doja >= TDojaVersion.DoJa_3)
+			if (doja >= TDojaVersion.k35)
 			{
 				native_methods.Add("com/nttdocomo/ui/Graphics.getRGBOfColor(I)I", new getRGBOfColor());
 				native_methods.Add("com/nttdocomo/ui/Graphics.setCapsuled(Lcom/nttdocomo/ui/Graphics;)V", new setCapsuled());
@@ -64,15 +64,15 @@ namespace JavaCore.com.nttdocomo.ui
 				native_methods.Add("com/nttdocomo/ui/Graphics.drawSprite(Lcom/nttdocomo/ui/Image;IIIIIIZI[I)V", new drawSprite());
 				native_methods.Add("com/nttdocomo/ui/Graphics.getCurrentFlipMode(I)I", new getCurrentFlipMode());
 			}
-			if (doja >= TDojaVersion.DoJa_4)
+			if (doja >= TDojaVersion.k40)
 			{
 				native_methods.Add("com/nttdocomo/ui/Graphics.getColorOfRGB1(IIII)I", new getColorOfRGB1());
 			}
-			if (doja >= TDojaVersion.DoJa_6)
+			if (doja > TDojaVersion.k51)
 			{
 				native_methods.Add("com/nttdocomo/ui/Graphics.getColorOfRGB(III)I", new getColorOfRGB());
 			}
-			if(doja >= TDojaVersion.DoJa_3)
+			if(doja >= TDojaVersion.k35)
 			{
 				native_methods.Add("com/nttdocomo/ui/Graphics.setViewTrans0(Lcom/nttdocomo/opt/ui/j3d/AffineTrans;)V", new setViewTrans0());
 				native_methods.Add("com/nttdocomo/ui/Graphics.setViewTrans0(I)V", new setViewTransI());
@@ -94,7 +94,7 @@ namespace JavaCore.com.nttdocomo.ui
 				native_methods.Add("com/nttdocomo/ui/Graphics.renderPrimitives0(Lcom/nttdocomo/opt/ui/j3d/PrimitiveArray;III)V", new renderPrimitives0());
 				native_methods.Add("com/nttdocomo/ui/Graphics.executeCommandList0(I[I)V", new executeCommandList0());
 			}
-			if (doja >= TDojaVersion.DoJa_3)
+			if (doja >= TDojaVersion.k35)
 			{
 				kInstantiateClassName = "com/nttdocomo/opt/ui/Graphics2";
 			}

@@ -8,7 +8,6 @@ using Sce.PlayStation.Core.Imaging;
 using Sce.PlayStation.Core.Input;
 
 using JavaCore;
-using Kvm;
 
 namespace iAppli {
     public class AppModuleInit: AppModuleBase {

@@ -9,9 +9,7 @@ using Sce.PlayStation.Core.Graphics;
 using Sce.PlayStation.Core.Environment;
 using Sce.PlayStation.Core.Imaging;
 using Sce.PlayStation.Core.Input;
-using Sce.PlayStation.Core.Geometry;
 
-using Kvm;
 using JavaCore;
 
 namespace iAppli {

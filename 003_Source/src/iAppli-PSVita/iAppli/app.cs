@@ -3,8 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 
 using JavaCore;
-using JavaCore.VM;
-using JavaCore.Platform;
+using static JavaCore.VM;
 using iGraphics;
 using Sce.PlayStation.Core;
 using Sce.PlayStation.Core.Environment;
@@ -12,7 +11,8 @@ using Sce.PlayStation.Core.Graphics;
 using Sce.PlayStation.Core.Input;
 using Sce.PlayStation.Core.Imaging;
 using Sce.PlayStation.Core.Audio;
-using Sce.PlayStation.Core.Resource;
+using Font = Sce.PlayStation.Core.Imaging.Font;
+using Image = Sce.PlayStation.Core.Imaging.Image;
 
 
 using System.Reflection;

@@ -1,9 +1,7 @@
-using Sce.Vsh.GpuSharp;
-using Microsoft.Win32;
 
 namespace iAppli
 {
-	internal class AppMain
+	internal partial class AppMain
 	{
 
         public static char[] TalkStack7(int hash){

@@ -2,7 +2,7 @@ using Sce.PlayStation.Core;
 
 namespace iAppli
 {
-    internal class AppMain
+    internal partial class AppMain
     {
         public static char[] TalkStack30(int hash) 
 		{

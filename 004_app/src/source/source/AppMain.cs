@@ -10,7 +10,7 @@ using Sce.PlayStation.Core;
  namespace iAppli {
  	
  	
- 	internal class AppMain
+ 	internal partial class AppMain
 	{
 		public static char[] TalkStack21(int hash)
 		{

@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 
-using VM;
+using static JavaCore.VM;
 
 namespace JavaCore.com.nttdocomo.opt.ui
 {
@@ -16,7 +16,7 @@ namespace JavaCore.com.nttdocomo.opt.ui
             TDojaVersion doja,
             Dictionary<string, Method> native_methods)
         {
-            if (doja >= TDojaVersion.DOJA_1_0)
+            if (doja >= TDojaVersion.k21)
             {
                 native_methods.Add("com/nttdocomo/opt/ui/ApdCanvas.drawApdImage(Lcom/nttdocomo/ui/Graphics;I)V", new drawApdImage());
             }

@@ -601,7 +601,7 @@ class PhoneSystem {
     /// define NativeMethod
     /// </summary>
     internal static void DefineNativeMethod(VM.TCLDCVersion j2me, VM.TDojaVersion doja, Dictionary<string, Method> native_methods) {
-        if (doja >= VM.TDojaVersion.V2_0) {
+        if (doja >= VM.TDojaVersion.k21) {
             native_methods.Add("com/nttdocomo/ui/PhoneSystem.setAttribute(II)V", new setAttribute());
             native_methods.Add("com/nttdocomo/ui/PhoneSystem.getAttribute(I)I", new getAttribute());
 

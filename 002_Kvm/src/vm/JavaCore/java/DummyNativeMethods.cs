@@ -1,5 +1,5 @@
 using System;
-using VM;
+using static JavaCore.VM;
 
 namespace JavaCore
 {

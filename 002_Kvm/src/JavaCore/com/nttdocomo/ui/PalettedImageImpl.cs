@@ -20,7 +20,7 @@ namespace JavaCore.com.nttdocomo.ui
 		/// <param name="native_methods"></param>
 		internal static void DefineNativeMethod(VM.TCLDCVersion j2me, VM.TDojaVersion doja, Dictionary<string, Method> native_methods)
 		{
-			if (VM.TDojaVersion.DoJa_4_0 <= doja)
+			if (VM.TDojaVersion.k40 <= doja)
 			{
 				native_methods.Add("com/nttdocomo/ui/PalettedImageImpl.instantiate([B)I", new instantiate());
 				native_methods.Add("com/nttdocomo/ui/PalettedImageImpl.getColors0(I)I", new getColors0());
@@ -42,7 +42,7 @@ namespace JavaCore.com.nttdocomo.ui
 
 			public override void Execute(Environment env)
 			{
-				byte[] bytes = env.DataStack.PopByteArray() as byte[];
+				byte[] bytes = env.DataStack.PopUnsignedByteArray();
 				Image.CleanGifImage(bytes);
 				Image image;
 				string val = CreateHashCode(bytes);

@@ -7,7 +7,7 @@ namespace JavaCore.com.nttdocomo.util
 	{
 		internal static void DefineNativeMethod(VM.TCLDCVersion j2me, VM.TDojaVersion doja, Dictionary<string, Method> native_methods)
 		{
-			if (doja >= VM.TDojaVersion.DoJa_4_0)
+			if (doja >= VM.TDojaVersion.k40)
 			{
 				native_methods.Add("com/nttdocomo/util/JarInflater.openJar([B)I", new openJar());
 				native_methods.Add("com/nttdocomo/util/JarInflater.getJarSize(ILjava/lang/String;)I", new getJarSize());
@@ -26,7 +26,7 @@ namespace JavaCore.com.nttdocomo.util
 			public override void Execute(Environment env)
 			{
 				GC.Collect();
-				byte[] bytes = env.DataStack.PopByteArray() as byte[];
+				byte[] bytes = env.DataStack.PopUnsignedByteArray();
 				JavaObject that = (JavaObject)env.DataStack.Pop();
 				for (int i = 0; i < env.vm.JarInflater.Length; i++)
 				{

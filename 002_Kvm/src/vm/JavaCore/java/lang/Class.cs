@@ -1,11 +1,11 @@
 using System;
-using VM;
+using static JavaCore.VM;
 using System.Collections.Generic;
 namespace JavaCore.java.lang
 {
   class Class
   {
-    internal static void DefineNativeMethod( TCLDCVersion j2me, TDojaVersion doja, Dictionary<String, Method> native_methods )
+    internal static void DefineNativeMethod( TCLDCVersion j2me, TDojaVersion doja, Dictionary<string, Method> native_methods )
     {
 		native_methods.Add( "java/lang/Class.forName(Ljava/lang/String;)Ljava/lang/Class;", new forName() );
 		native_methods.Add( "java/lang/Class.newInstance()Ljava/lang/Object;", new newInstance() );
@@ -26,7 +26,7 @@ namespace JavaCore.java.lang
 		{
 			JavaObject obj = (JavaObject)env.DataStack.Pop();
 
-			String className = new String(obj.fields[0].GetCharArray());
+			string className = new string(obj.fields[0].GetCharArray());
 			JavaClass cl = null;
 
 			if( className == null ) {

@@ -1,11 +1,11 @@
 using System;
-using VM;
+using static JavaCore.VM;
 using System.Collections.Generic;
 namespace JavaCore.java.lang
 {
   class Double
   {
-    internal static void DefineNativeMethod( TCLDCVersion j2me, TDojaVersion doja, Dictionary<String, Method> native_methods )
+    internal static void DefineNativeMethod( TCLDCVersion j2me, TDojaVersion doja, Dictionary<string, Method> native_methods )
     {
 		native_methods.Add( "java/lang/Double.doubleToLongBits(D)J", new doubleToLongBits() );
 		native_methods.Add( "java/lang/Double.longBitsToDouble(J)D", new longBitsToDouble() );

@@ -1,11 +1,11 @@
 using System;
-using VM;
+using static JavaCore.VM;
 using System.Collections.Generic;
 namespace JavaCore.java.lang
 {
   class Math
   {
-    internal static void DefineNativeMethod( TCLDCVersion j2me, TDojaVersion doja, Dictionary<String, Method> native_methods )
+    internal static void DefineNativeMethod( TCLDCVersion j2me, TDojaVersion doja, Dictionary<string, Method> native_methods )
     {
 		native_methods.Add( "java/lang/Math.sqrt(D)D", new sqrt() );
 		native_methods.Add( "java/lang/Math.sin(D)D", new sin() );

@@ -1,12 +1,12 @@
 using System;
-using VM;
+using static JavaCore.VM;
 using System.Threading;
 using System.Collections.Generic;
 namespace JavaCore.java.lang
 {
   class Object
   {
-    internal static void DefineNativeMethod( TCLDCVersion j2me, TDojaVersion doja, Dictionary<String, Method> native_methods )
+    internal static void DefineNativeMethod( TCLDCVersion j2me, TDojaVersion doja, Dictionary<string, Method> native_methods )
     {
 		native_methods.Add( "java/lang/Object.getClass()Ljava/lang/Class;", new getClass() );
 		native_methods.Add( "java/lang/Object.hashCode()I", new hashCode() );
@@ -60,7 +60,7 @@ namespace JavaCore.java.lang
 				return;
 			}
 
-			String s = o as String;
+			string s = o as string;
 			if( s != null ) {
 				int length = s.Length;
 				int hash = 0;
@@ -114,7 +114,7 @@ namespace JavaCore.java.lang
 			if( l == 0 ) {
 				l = 1;
 			}
-			Thread.Sleep( (int)l );
+			global::System.Threading.Thread.Sleep( (int)l );
 		}
 	}
   }

@@ -1,5 +1,5 @@
 using System;
-using VM;
+using static JavaCore.VM;
 using System.Collections.Generic;
 namespace JavaCore.java.lang
 {
@@ -7,7 +7,7 @@ namespace JavaCore.java.lang
   {
 
 
-    internal static void DefineNativeMethod( TCLDCVersion j2me, TDojaVersion doja, Dictionary<String, Method> native_methods )
+    internal static void DefineNativeMethod( TCLDCVersion j2me, TDojaVersion doja, Dictionary<string, Method> native_methods )
     {
 		native_methods.Add( "java/lang/StringBuffer.append(Ljava/lang/String;)Ljava/lang/StringBuffer;", new append_LString() );
 		native_methods.Add( "java/lang/StringBuffer.append(I)Ljava/lang/StringBuffer;", new append_I() );
@@ -132,7 +132,7 @@ namespace JavaCore.java.lang
 			int arg;
 			JavaObject objDest;
 			char[] chars;
-			String num;
+			string num;
 			int strIndex = 0;
 			int newlen;
 			int i;
@@ -184,12 +184,12 @@ namespace JavaCore.java.lang
 		public override void Execute( Environment env )
 		{
 			JavaObject obj;
-			String retstr;
+			string retstr;
 			char[] buff;
 
 			obj = (JavaObject)env.DataStack.Pop();
 			buff = obj.fields[0].GetCharArray();	// char[]
-			retstr = new String( buff, 0, obj.fields[1].GetInt() );
+			retstr = new string( buff, 0, obj.fields[1].GetInt() );
 			env.DataStack.Push( new JavaObject( env.vm.StringClass, retstr ) );
 		}
 	}

@@ -1,11 +1,11 @@
 using System;
-using VM;
+using static JavaCore.VM;
 using System.Collections.Generic;
 namespace JavaCore.java.lang
 {
   class System
   {
-	internal static void DefineNativeMethod( TCLDCVersion j2me, TDojaVersion doja, Dictionary<String, Method> native_methods )
+	internal static void DefineNativeMethod( TCLDCVersion j2me, TDojaVersion doja, Dictionary<string, Method> native_methods )
     {
 		native_methods.Add( "java/lang/System.getProperty0(Ljava/lang/String;)Ljava/lang/String;", new getProperty0() );
 		native_methods.Add( "java/lang/System.currentTimeMillis()J", new currentTimeMillis() );
@@ -118,14 +118,14 @@ namespace JavaCore.java.lang
 		public override void Execute( Environment env )
 		{
 			JavaObject obj;
-			String property;
-			String retstr;
+			string property;
+			string retstr;
 			char[] buff;
 			obj = (JavaObject)env.DataStack.Pop();
 			buff = obj.fields[0].GetCharArray();	// char[]
-			property = new String( buff );
+			property = new string( buff );
 			if( env.vm.Platform.Properties.TryGetValue(property, out retstr) == false) {
-				env.DataStack.Push( null );
+				env.DataStack.Push( (object)null );
 				return;
 			}
 			env.DataStack.Push( new JavaObject( env.vm.StringClass, retstr ) );

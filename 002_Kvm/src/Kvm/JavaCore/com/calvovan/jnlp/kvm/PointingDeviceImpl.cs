@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 
-using VM;
+using static JavaCore.VM;
 
 namespace JavaCore.com.nttdocomo.opt.ui
 {
@@ -17,7 +17,7 @@ namespace JavaCore.com.nttdocomo.opt.ui
             TDojaVersion doja,
             Dictionary<string, Method> native_methods)
         {
-            if (doja >= TDojaVersion.DOJA_1_0)
+            if (doja >= TDojaVersion.k21)
             {
                 native_methods.Add("com/nttdocomo/opt/ui/PointingDeviceImpl.getState()I", new getState());
 
@@ -28,7 +28,7 @@ namespace JavaCore.com.nttdocomo.opt.ui
                 native_methods.Add("com/nttdocomo/opt/ui/PointingDeviceImpl.getY0()I", new getY0());
             }
 
-            if (doja >= TDojaVersion.DOJA_2_0)
+            if (doja >= TDojaVersion.k21)
             {
                 native_methods.Add("com/nttdocomo/opt/ui/PointingDeviceImpl.setApdPosition0(II)V", new setApdPosition0());
             }

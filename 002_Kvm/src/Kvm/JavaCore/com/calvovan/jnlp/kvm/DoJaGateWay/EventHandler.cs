@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 
-using VM;
+using static JavaCore.VM;
 
 namespace JavaCore.com.nttdocomo.ui
 {
@@ -16,7 +16,7 @@ namespace JavaCore.com.nttdocomo.ui
             TDojaVersion doja,
             Dictionary<string, Method> native_methods)
         {
-            if (doja >= TDojaVersion.DOJA_1_0)
+            if (doja >= TDojaVersion.k21)
             {
                 native_methods.Add("com/nttdocomo/ui/EventHandler.ApdXYInit0(I)V", new ApdXYInit0());
             }

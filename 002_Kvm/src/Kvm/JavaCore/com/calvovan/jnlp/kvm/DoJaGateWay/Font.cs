@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 
-using VM;
+using static JavaCore.VM;
 
 namespace JavaCore.com.nttdocomo.ui
 {
@@ -16,7 +16,7 @@ namespace JavaCore.com.nttdocomo.ui
             TDojaVersion doja,
             Dictionary<string, Method> native_methods)
         {
-            if (doja >= TDojaVersion.DOJA_1_0)
+            if (doja >= TDojaVersion.k21)
             {
                 native_methods.Add("com/nttdocomo/ui/Font.getAscent(III)I", new getAscent());
 
@@ -27,7 +27,7 @@ namespace JavaCore.com.nttdocomo.ui
                 native_methods.Add("com/nttdocomo/ui/Font.getLineBreak0(IIILjava/lang/String;III)I", new getLineBreak0());
             }
 
-            if (doja >= TDojaVersion.DOJA_3_0_E)
+            if (doja >= TDojaVersion.k35)
             {
                 native_methods.Add("com/nttdocomo/ui/Font.getItalicAdj0(I)I", new getItalicAdj0());
             }

@@ -1,5 +1,5 @@
 using System.Collections.Generic;
-using VM;
+using static JavaCore.VM;
 
 namespace JavaCore.com.nttdocomo.ui
 {
@@ -15,7 +15,7 @@ namespace JavaCore.com.nttdocomo.ui
             TDojaVersion doja,
             Dictionary<string, Method> native_methods)
         {
-            if (doja >= TDojaVersion.DOJA_1_0)
+            if (doja >= TDojaVersion.k21)
             {
                 native_methods.Add("com/nttdocomo/ui/IApplication.getSourceURL()Ljava/lang/String;", new getSourceURL());
 
@@ -42,7 +42,7 @@ namespace JavaCore.com.nttdocomo.ui
                 native_methods.Add("com/nttdocomo/ui/IApplication.isRemoteControl()Z", new isRemoteControl());
             }
 
-            if (doja >= TDojaVersion.DOJA_3_0_E)
+            if (doja >= TDojaVersion.k35)
             {
                 native_methods.Add("com/nttdocomo/ui/IApplication.getCurrentApp()Lcom/nttdocomo/ui/IApplication;", new getCurrentApp());
             }

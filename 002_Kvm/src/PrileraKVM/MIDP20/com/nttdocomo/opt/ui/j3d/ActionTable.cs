@@ -1,4 +1,4 @@
-using VM;
+using static JavaCore.VM;
 
 using System;
 using System.Collections.Generic;
@@ -6,15 +6,13 @@ using System.Runtime;
 using System.Net.Sockets;
 using System.Security.Cryptography;
 
-using gpu;
 using iGraphics;
-using mfc;
 
 namespace JavaCore.com.nttdocomo.opt.ui.j3d
 {
 	class ActionTable {
 		internal static void DefineNativeMethod(TCLDCVersion j2me,TDojaVersion doja,Dictionary<string, Method> native_methods) {
-			if (doja >= TDojaVersion.DOJA_30) {
+			if (doja >= TDojaVersion.k35) {
 				// Doja30仕様
 				native_methods.Add("com/nttdocomo/opt/ui/j3d/ActionTable.ActInitialize(Lcom/nttdocomo/opt/ui/j3d/ActionTable;[B)I", new ActInitialize()); // returns int
 				native_methods.Add("com/nttdocomo/opt/ui/j3d/ActionTable.ActGetMaxFrame(II)I", new ActGetMaxFrame());

@@ -1,4 +1,4 @@
-using VM;
+using static JavaCore.VM;
 
 using System;
 using System.Collections.Generic;
@@ -6,9 +6,7 @@ using System.Runtime;
 using System.Net.Sockets;
 using System.Security.Cryptography;
 
-using gpu;
 using iGraphics;
-using mfc;
 
 namespace JavaCore.com.nttdocomo.opt.ui.j3d
 {
@@ -21,7 +19,7 @@ namespace JavaCore.com.nttdocomo.opt.ui.j3d
 		static int[] ivector2 = new int[3];
 
 		internal static void DefineNativeMethod(TCLDCVersion j2me,TDojaVersion doja,Dictionary<string, Method> native_methods) {
-			if (doja >= TDojaVersion.DOJA_30) {
+			if (doja >= TDojaVersion.k35) {
 				// Doja30仕様
 				native_methods.Add("com/nttdocomo/opt/ui/j3d/AffineTrans.AffLookAt(Lcom/nttdocomo/opt/ui/j3d/AffineTrans;Lcom/nttdocomo/opt/ui/j3d/Vector3D;Lcom/nttdocomo/opt/ui/j3d/Vector3D;Lcom/nttdocomo/opt/ui/j3d/Vector3D;)V", new AffLookAt());
 				native_methods.Add("com/nttdocomo/opt/ui/j3d/AffineTrans.AffMul(Lcom/nttdocomo/opt/ui/j3d/AffineTrans;Lcom/nttdocomo/opt/ui/j3d/AffineTrans;)V", new AffMul());
@@ -65,8 +63,8 @@ namespace JavaCore.com.nttdocomo.opt.ui.j3d
 		}
 		static public void SetMatrix44RotateX(JavaObject jo,int angle) {
 			float f = (float)((float)angle / 2048) * 3.141593F;
-			float f1 = (float)Math.Sin(f);
-			float f2 = (float)Math.Cos(f);
+			float f1 = (float)System.Math.Sin(f);
+			float f2 = (float)System.Math.Cos(f);
 			jo.fields[0].SetInt(0x1000);
 			jo.fields[1].SetInt(0x0000);
 			jo.fields[2].SetInt(0x0000);
@@ -86,8 +84,8 @@ namespace JavaCore.com.nttdocomo.opt.ui.j3d
 		}
 		static public void SetMatrix44RotateY(JavaObject jo,int angle) {
 			float f = (float)((float)angle / 2048) * 3.141593F;
-			float f1 = (float)Math.Sin(f);
-			float f2 = (float)Math.Cos(f);
+			float f1 = (float)System.Math.Sin(f);
+			float f2 = (float)System.Math.Cos(f);
 			jo.fields[0].SetInt((int)(f2 * 4096F));
 			jo.fields[1].SetInt(0x0000);
 			jo.fields[2].SetInt((int)(f1 * 4096F));
@@ -107,8 +105,8 @@ namespace JavaCore.com.nttdocomo.opt.ui.j3d
 		}
 		static public void SetMatrix44RotateZ(JavaObject jo,int angle) {
 			float f = (float)((float)angle / 2048) * 3.141593F;
-			float f1 = (float)Math.Sin(f);
-			float f2 = (float)Math.Cos(f);
+			float f1 = (float)System.Math.Sin(f);
+			float f2 = (float)System.Math.Cos(f);
 			jo.fields[0].SetInt((int)(f2 * 4096F));
 			jo.fields[1].SetInt((int)(-f1 * 4096F));
 			jo.fields[2].SetInt(0x0000);

@@ -1,4 +1,4 @@
-using VM;
+using static JavaCore.VM;
 
 using System;
 using System.Collections.Generic;
@@ -7,15 +7,13 @@ using System.Runtime;
 using System.Net.Sockets;
 using System.Security.Cryptography;
 
-using gpu;
 using iGraphics;
-using mfc;
 
 namespace JavaCore.com.nttdocomo.opt.ui.j3d
 {
 	class Texture {
 		internal static void DefineNativeMethod(TCLDCVersion j2me,TDojaVersion doja,Dictionary<string, Method> native_methods) {
-			if (doja >= TDojaVersion.DOJA_30) {
+			if (doja >= TDojaVersion.k35) {
 				// Doja30仕様
 				native_methods.Add("com/nttdocomo/opt/ui/j3d/Texture.TexInitialize(Lcom/nttdocomo/opt/ui/j3d/Texture;[BZ)I", new TexInitialize()); // returns int
 				native_methods.Add("com/nttdocomo/opt/ui/j3d/Texture.TexSetNormalShader(I)V", new TexSetNormalShader());
@@ -34,7 +32,7 @@ namespace JavaCore.com.nttdocomo.opt.ui.j3d
 
 			public override void Execute(Environment env) {
 				bool isAlphaMip = env.DataStack.PopInt() != 0;
-				byte[] img = env.DataStack.PopByteArray() as byte[];
+				byte[] img = env.DataStack.PopUnsignedByteArray();
 				object texture = env.DataStack.Pop();
 				Image image;
 				string md5 = CreateHashCode(img);
@@ -50,7 +48,7 @@ namespace JavaCore.com.nttdocomo.opt.ui.j3d
 					lock (env.vm.ImageResourceHash) {
 						env.vm.ImageResourceHash.Add(md5,id);
 					}
-					lock (env.vm.ImageUnAtlas.SyncRoot) {
+					lock (((System.Collections.ICollection)env.vm.ImageUnAtlas).SyncRoot) {
 						env.vm.ImageUnAtlas.Enqueue(image);
 					}
 				}

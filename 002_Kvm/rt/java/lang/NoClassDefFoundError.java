@@ -1,0 +1,10 @@
+package java.lang;
+
+public class NoClassDefFoundError extends Error {
+    public NoClassDefFoundError() {
+    }
+
+    public NoClassDefFoundError(String s) {
+        super(s);
+    }
+}
