@@ -12,6 +12,11 @@ namespace iAppli {
                 target.parameters_real_size = (ushort)size;
                 method.parameters_size = parameterSize;
             }
+
+            // The item table is not in the first commit: ChangeString's table holds the names
+            public override void Execute(JavaCore.Environment env) {
+                new AppMain.ChangeString().Execute(env);
+            }
         }
     }
 }

@@ -31,6 +31,7 @@ namespace iAppli
 			natives.Add ("NisCanvas.bgBattleMap(I[B[Lcom/nttdocomo/ui/Graphics;)V", new bgBattleMap ());
 			natives.Add ("NisCanvas$Map.bgDungeon([Lcom/nttdocomo/ui/Graphics;)V", new bgDungeon ());
 			natives.Add ("NisCanvas.OutputSaveData([B)V", new OutputSaveData ());
+			natives.Add ("NisCanvas.fade0()V", new fade0 ());
 			return true;
 		}
 	}

@@ -35,16 +35,14 @@ namespace JavaCore
 			jc = c;
 			fields = new CastValue[ jc.field_names.Count ];
 			for( int i=0 ; i<jc.field_names.Count ; i++ )
-				if( JavaClass.isValueType( jc.field_names.getValueAt(i).descriptor ) )
-					fields[i].SetInt( 0 );
+				JavaClass.setZero( ref fields[i], jc.field_names.getValueAt(i).descriptor );
 		}
 		public JavaObject( JavaClass c, JavaObject o )
 		{
 			jc = c;
 			fields = new CastValue[ jc.field_names.Count ];
 			for( int i=0 ; i<jc.field_names.Count ; i++ )
-				if( JavaClass.isValueType( jc.field_names.getValueAt(i).descriptor ) )
-					fields[i].SetInt( 0 );
+				JavaClass.setZero( ref fields[i], jc.field_names.getValueAt(i).descriptor );
 			o.fields.CopyTo(fields,0);
 		}
 		public JavaObject( JavaClass c, string s )
@@ -207,6 +205,12 @@ namespace JavaCore
 				return false;
 			return true;
 		}
+		public static void setZero( ref CastValue v, string descriptor )
+		{
+			if( descriptor == "J" ) v.SetLong( 0 );
+			else if( descriptor == "D" ) v.SetDouble( 0 );
+			else if( isValueType( descriptor ) ) v.SetInt( 0 );
+		}
 
 		public void init( ClassFile cf, Environment env, string[] args )
 		{
@@ -273,9 +277,11 @@ namespace JavaCore
 				{
 					Constant c = null;
 					int tag = -1;
-					if( f.attributes.Length>0 )
+					setZero( ref static_fields[static_field_no], f.descriptor );
+					foreach( Attribute a in f.attributes )
+						if( a is ConstantValueAttribute ) c = ( ( ConstantValueAttribute )a ).value;
+					if( c != null )
 					{
-						c = ( ( ConstantValueAttribute )f.attributes[0] ).value;
 						tag = c.tag;
 						switch( tag )
 						{
@@ -711,6 +717,8 @@ namespace JavaCore
 					INF_jc = null;
 				}
 			}
+			for( int n=0 ; n<chk_interfaces.Count ; n++ )	// and the super-interfaces of every one, at any depth
+				chk_interfaces.AddRange( env.vm.getClassForConstants( chk_interfaces[n] ).interfaces );
 
 			if( chk_interfaces.Count > 0 )
 			{

@@ -95,12 +95,12 @@ namespace JavaCore
 
 				// this class
 				ushort tci = br.ReadUInt16(true);
-				if ((tci > 0) && (tci < this.constants.Length))
+				if ((tci > 0) && (tci <= this.constants.Length))
 					this.this_class = this.constants[tci - 1].ToString();
 
 				// super class
 				tci = br.ReadUInt16(true);
-				if ((tci > 0) && (tci < this.constants.Length))
+				if ((tci > 0) && (tci <= this.constants.Length))
 					this.super_class = this.constants[tci - 1].ToString();
 
 				// interfaces

@@ -125,25 +125,25 @@ namespace iAppli
 						continue;
 					}
 
-					m_buttons [i] = new TButton ();
+					m_buttons [j] = new TButton ();
 
 					if (m_jar_len == 2) {
 						of = (int)(m_app.ScreenWidth / 960.0f * 40.0f);
 
-						if (i == 1) {
+						if (j == 1) {
 							of = -of;
 						}
 
 						add = (m_app.ScreenWidth / (m_jar_len * 2)) *
-							(i * 2 + 1) + of;
+							(j * 2 + 1) + of;
 					} else {
 						add = (m_app.ScreenWidth / (m_jar_len * 2)) *
-							(i * 2 + 1);
+							(j * 2 + 1);
 					}
 
 					if (Sce.PlayStation.Core.Environment.SystemParameters.Language == "ja-JP")
 					{
-					m_buttons [i].CreateContent (
+					m_buttons [j].CreateContent (
 							"./Application/resource/icon" +
 							i + "_0.png",
 							"./Application/resource/icon" +
@@ -154,7 +154,7 @@ namespace iAppli
 							m_app.ScreenHeight / 11 * 7,
 							0, 0);
 					} else {
-					m_buttons [i].CreateContent (
+					m_buttons [j].CreateContent (
 							"./Application/resource/icon" +
 							i + "_0e.png",
 							"./Application/resource/icon" +
@@ -165,7 +165,7 @@ namespace iAppli
 							m_app.ScreenHeight / 11 * 7,
 							0, 0);
 					}
-
+					j++;
 					}
 				j = len - 2;
 				m_buttons [j] = new TButton ();
@@ -288,7 +288,7 @@ namespace iAppli
 						m_app.ScreenHeight);
 				msel |= plus;
 				if (plus != 0) {
-					if (i < 2) {
+					if (i < m_jar_len) {
 						m_selectIndex = i;
 						m_selectLine = 0;
 					} else {
@@ -475,6 +475,7 @@ namespace iAppli
 		{
 			int	next = 0;
 			if (index < m_jar_len) {
+				for (int k = 0; k <= index; k++) if (m_app.Jams [k].CurrentDir.IndexOf ("zzz") >= 0) index++;
 				m_app.AppIndex = index;
 				next = 6;
 			} else {

@@ -9,11 +9,20 @@ namespace iAppli
 		{
 		}
 		
+		// Java's String.hashCode (h = 31*h + c): the key of every text table
+		static int JavaHash (string s)
+		{
+			int h = 0;
+			foreach (char c in s) h = 31 * h + c;
+			return h;
+		}
+		
 		sealed class OutputSaveData : Method
 		{
 			public override void Execute (Environment env)
 			{
 				sbyte[] saveData = (sbyte[])env.DataStack.PopByteArray ();
+				env.DataStack.Pop (); // this
 				byte[] saveData_t =new byte[saveData.Length];
 				
 				System.IO.FileStream writeStream = new FileStream ("./Documents/iapp/duo/cgi/data/Master.dat",FileMode.Create,FileAccess.Write);
@@ -56,7 +65,7 @@ namespace iAppli
 					}
 				}
 				string ss = new string(cArray);
-				int hashValue = ss.GetHashCode();
+				int hashValue = JavaHash(ss);
 			
 				
 				byte[] hash_byte = new byte[ss.Length];
@@ -166,7 +175,7 @@ namespace iAppli
 				ss = ss.Trim();//NULL文字等削除
 
 				// これを文字列ハッシュ値と比較
-				int hashValue = ss.GetHashCode();
+				int hashValue = JavaHash(ss);
 			 
 				
         		byte[] hash_byte = new byte[ss.Length];
@@ -282,8 +291,8 @@ namespace iAppli
 				
 				JavaObject chara = Obj_class.fields[24].GetObject() as JavaObject;
 				
-				for(ys=0;ys<w;ys++) {
-		        	for(xs=0;xs<h;xs++) {
+				for(ys=0;ys<h;ys++) {
+		        	for(xs=0;xs<w;xs++) {
 		                env.vm.CheckContext((int)(sabiID[_a[xs/20+(ys/20*2)]].fields[1].GetInt()), env.ID);
 						env.vm.Graphics.drawImage0(env.ID,env.vm.ImageResource2[(int)(chara.fields[0].GetInt())],xs*16-changeYOKOMap[_a[xs/20+(ys/20*2)]]*320,ys*16-changeTATEMap[_a[xs/20+(ys/20*2)]+4]*320,data[ys*w+xs]%16*16,(data[ys*w+xs]/16)*16,gx,gy);
 		        	}
@@ -342,8 +351,8 @@ namespace iAppli
 						sabiID[i] = FukuziID_class[i] as JavaObject;
 					}
 
-					for(ys=0;ys<w;ys++) {
-			        	for(xs=0;xs<h;xs++) {
+					for(ys=0;ys<h;ys++) {
+			        	for(xs=0;xs<w;xs++) {
 							if(MapKubun == 0) {
 								srcX = (mapData[20+ys*w+xs] & 0xff)%16*16;
 								srcY = (mapData[20+ys*w+xs] & 0xff)/16*16;

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.IO;
 using JavaCore;
 using Sce.PlayStation.Core.Input;
@@ -14,6 +15,13 @@ namespace iAppli
 			"games.fenlavo.co.jp/duo-i/0/cgi/master_save.cgi",
 			"games.fenlavo.co.jp/duo-i/0/cgi/master_load.cgi",
 		};
+
+		// Routes the game's URLs to the proxy
+		internal static VM.ProxyHttpPostCallback HttpRoutes(Dictionary<string, string> paths)
+		{
+			foreach (string url in kProxyUrls) paths[url] = VM.ProxyHttpPostActionName + ":";
+			return ProxyHttpPost;
+		}
 
 		static void Main(string[] args)
 		{
@@ -37,11 +45,7 @@ namespace iAppli
 						new KeyInput(GamePadButtons.Select, VM.kKeySoft2),
 					},
 					MethodCb = DefinedApplicationOverrideMethods,
-					HttpCb = paths =>
-					{
-						foreach (string url in kProxyUrls) paths[url] = VM.ProxyHttpPostActionName + ":";
-						return ProxyHttpPost;
-					},
+					HttpCb = HttpRoutes,
 				};
 			}
 			new AppMain().Run("duo", apps, 16);

@@ -33,7 +33,7 @@ namespace iAppli
 
                 trim_str = trim_str.Trim();
 
-                int hash = trim_str.GetHashCode();
+                int hash = JavaHash(trim_str);
 
                 byte[] bte = new byte[trim_str.Length];
                 for (int index = 0; index < bte.Length; index++)

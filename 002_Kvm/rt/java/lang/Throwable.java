@@ -25,7 +25,7 @@ public class Throwable {
     public void printStackTrace() {
         System.err.println(toString());
         if (backtrace != null) {
-            System.err.println(backtrace.toString());
+            printStackTrace0(System.err);
         }
     }
 

@@ -300,6 +300,7 @@ namespace JavaCore
             this.UnfinishedFinalize();
 
             this.CreateJavaLangStringSetConstant();
+            this.CreateJavaLangObjectSetConstant();
 
             if ((int)this.DojaVersion > (int)TDojaVersion.kNone && (int)this.DojaVersion <= (int)TDojaVersion.k51)
             {
@@ -1022,7 +1023,7 @@ namespace JavaCore
             int i = 1;
             int c_value = (int)c;
             var key = c_value.ToString("x");
-            if (this.ImageResourceHash.TryGetValue(key, out i) == false)
+            if (this.ImageResourceHash.ContainsKey(key) == false)
             {
                 for (; this.ImageResource2[i] != null; ++i)
                 {
@@ -1053,7 +1054,7 @@ namespace JavaCore
             if (text.Length <= 0) return;
             int i = 1;
             var key = CreateHashCode(text);
-            if (this.ImageResourceHash.TryGetValue(key, out i) == false)
+            if (this.ImageResourceHash.ContainsKey(key) == false)
             {
                 for (; this.ImageResource2[i] != null; ++i)
                 {
@@ -1221,6 +1222,29 @@ namespace JavaCore
             jc.state_flag |= JavaClass.StateFlag.InitializedConstant;
             jc.state_flag |= JavaClass.StateFlag.InitializedFinish;
             this.AddClasses("java/lang/Object", jc);
+        }
+
+        // Object's pool (javac's for the CLDC Object.java; toString and wait(JI) use it), once its classes are loaded
+        private void CreateJavaLangObjectSetConstant()
+        {
+            JavaClass jc = this.getClass("java/lang/Object");
+            JavaClass sb = this.getClass("java/lang/StringBuffer");
+            JavaClass iae = this.getClass("java/lang/IllegalArgumentException");
+            jc.constants[0].SetObject(sb);
+            jc.constants[1].SetObject(new StaticField(sb, sb.method_names["<init>()V"]));
+            jc.constants[2].SetObject(new StaticField(jc, 1));
+            jc.constants[3].SetObject(new StaticField(this.getClass("java/lang/Class"), this.getClass("java/lang/Class").method_names["getName()Ljava/lang/String;"]));
+            jc.constants[4].SetObject(new StaticField(sb, sb.method_names["append(Ljava/lang/String;)Ljava/lang/StringBuffer;"]));
+            jc.constants[5].SetObject(new JavaObject(this.StringClass, "@"));
+            jc.constants[6].SetObject(new StaticField(jc, 2));
+            jc.constants[7].SetObject(this.getMethod("java/lang/Integer", "toHexString(I)Ljava/lang/String;"));
+            jc.constants[8].SetObject(new StaticField(sb, sb.method_names["toString()Ljava/lang/String;"]));
+            jc.constants[9].SetObject(iae);
+            jc.constants[10].SetObject(new JavaObject(this.StringClass, "timeout value is negative"));
+            jc.constants[11].SetObject(new StaticField(iae, iae.method_names["<init>(Ljava/lang/String;)V"]));
+            jc.constants[12].SetInt(999999);
+            jc.constants[13].SetObject(new JavaObject(this.StringClass, "nanosecond timeout value out of range"));
+            jc.constants[14].SetInt(500000);
         }
 
 
@@ -1607,8 +1631,6 @@ namespace JavaCore
             jc2.methods[25].code = null;
             jc2.methods[25].max_locals = 5;
             jc2.methods[25].methodName = "compareTo(Ljava/lang/String;)I";
-            jc2.methods[25].parameters_real_size = 1;
-            jc2.methods[25].parameters_size = 1;
             jc2.methods[26].access_flags = 1;
             jc2.methods[26].className = "java/lang/String";
             jc2.methods[26].code = new byte[]

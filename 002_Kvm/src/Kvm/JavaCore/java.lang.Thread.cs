@@ -21,7 +21,6 @@ namespace JavaCore.java.lang
 			native_methods.Add("java/lang/Thread.<init>(Ljava/lang/Runnable;)V", new Thread_LRunnable());
 			native_methods.Add("java/lang/Thread.<init>(Ljava/lang/Runnable;Ljava/lang/String;)V", new Thread_LRunnableLString());
 			native_methods.Add("java/lang/Thread.start()V", new start());
-			native_methods.Add("java/lang/Thread.run()V", new run());
 			native_methods.Add("java/lang/Thread.interrupt()V", new interrupt());
 			native_methods.Add("java/lang/Thread.isAlive()Z", new isAlive());
 			native_methods.Add("java/lang/Thread.setPriority(I)V", new setPriority());
@@ -131,7 +130,7 @@ namespace JavaCore.java.lang
 			}
 			public override void Execute(Environment env)
 			{
-				string name = (string)env.DataStack.Pop();
+				object name = env.DataStack.Pop();
 				JavaObject thisref = (JavaObject)env.DataStack.Pop();
 				JavaClass jclass = env.vm.getClass("java/lang/Thread");
 				//Ԃfields
@@ -168,8 +167,8 @@ namespace JavaCore.java.lang
 			}
 			public override void Execute(Environment env)
 			{
+				object name = env.DataStack.Pop();
 				JavaObject obj = (JavaObject)env.DataStack.Pop();
-				string name = (string)env.DataStack.Pop();
 				JavaObject thisref = (JavaObject)env.DataStack.Pop();
 				JavaClass jclass = env.vm.getClass("java/lang/Thread");
 				//Ԃfields
@@ -284,7 +283,7 @@ namespace JavaCore.java.lang
 			public override void Execute(Environment env)
 			{
 				JavaObject thisref = (JavaObject)env.DataStack.Pop();
-				env.DataStack.Push(thisref.fields[0]);
+				env.DataStack.Push(ref thisref.fields[0]);
 			}
 		}
 
@@ -294,7 +293,7 @@ namespace JavaCore.java.lang
 			public override void Execute(Environment env)
 			{
 				JavaObject thisref = (JavaObject)env.DataStack.Pop();
-				env.DataStack.Push(thisref.fields[3]);
+				env.DataStack.Push(ref thisref.fields[3]);
 			}
 		}
 
@@ -350,11 +349,13 @@ namespace JavaCore.java.lang
 				JavaObject thisref = (JavaObject)env.DataStack.Pop();
 				if (env.vm.CLDCVersion >= VM.TCLDCVersion.k11)
 				{
-					env.DataStack.Push("Thread[" + thisref.fields[3] + "," + thisref.fields[0] + "]");
+					JavaObject name = thisref.fields[3].GetObject() as JavaObject;
+					string s = name == null ? "null" : new string(name.fields[0].GetCharArray(), name.fields[1].GetInt(), name.fields[2].GetInt());
+					env.DataStack.Push(new JavaObject(env.vm.StringClass, "Thread[" + s + "," + thisref.fields[0].GetInt() + "]"));
 				}
 				else
 				{ //nONULLoi
-					env.DataStack.Push("Thread[," + thisref.fields[0] + "]");
+					env.DataStack.Push(new JavaObject(env.vm.StringClass, "Thread[," + thisref.fields[0].GetInt() + "]"));
 				}
 			}
 		}

@@ -17,11 +17,14 @@ namespace JavaCore
 		internal      DebugConsole    Debug;
 		internal      Thread          ThisThread = null;
 		protected     Stack<CallStackItem> CallStack;
+		protected     Stack<int> BaseStack = new Stack<int>();   // the operand stack base (DataStack.sp) of each frame
 		public        FastStack DataStack;
 		public        CallStackItem current;
 		public int[] CurrentStack;
 		public int CurrentIndex;
 		public VM vm;
+
+		static readonly Type[] arrayTypes = { null, null, null, null, typeof(sbyte), typeof(char), typeof(float), typeof(double), typeof(sbyte), typeof(short), typeof(int), typeof(long) };
 
 		public Environment(VM v, Thread thread)
 		{
@@ -51,6 +54,7 @@ namespace JavaCore
 		public void Reset()
 		{
 			CallStack.Clear();
+			BaseStack.Clear();
 			DataStack.Clear();
 		}
 
@@ -75,6 +79,7 @@ namespace JavaCore
 			{
 				createLocals();
 			}
+			BaseStack.Push(DataStack.sp);
 
 			current.pc = pc;
 
@@ -780,7 +785,7 @@ namespace JavaCore
 						break;
 
 					case 0x91:  // i2b
-						DataStack.Push( DataStack.PopByte() );
+						DataStack.Push( (int)(sbyte)DataStack.PopByte() );
 						break;
 
 					case 0x92:  // i2c
@@ -1065,6 +1070,7 @@ namespace JavaCore
 					case 0xAF: // dreturn
 					case 0xB0: // areturn
 					case 0xB1: // return
+						BaseStack.Pop();
 						if (CurrentStack[CurrentIndex] == CallStack.Count)
 						{
 							if (CallStack.Count > 0)
@@ -1311,31 +1317,28 @@ namespace JavaCore
 						object value17 = DataStack.Pop();
 						int value18 = (int)current.method.code[++current.pc] << 8;
 
-						JavaClass caster = current.method.jc.constants[(value18 | current.method.code[++current.pc]) - 1].GetObject() as JavaClass;
-						if (caster != null)
-							DataStack.Push((object)(value17 as JavaObject));
-						else
-							DataStack.Push(value17);
+						current.pc++;
+						DataStack.Push(value17);
 						break;
 
 					case 0xC1: // instanceof
-						JavaObject value19 = DataStack.Pop() as JavaObject;
+						object value19 = DataStack.Pop();
 						int value20 = (int)current.method.code[++current.pc] << 8;
 						current.pc++;
 
+						CastValue CV_1 = current.method.jc.constants[(
+							value20 | current.method.code[current.pc]) - 1];
+						JavaClass JC_1 = CV_1.GetObject() as JavaClass;
 						JavaClass JC_0 = null;
 
-						if (value19 != null)
+						if (value19 is JavaObject && JC_1 != null)
 						{
-							JC_0 = value19.jc;
+							JC_0 = ((JavaObject)value19).jc;
 						}
-
-						JavaClass JC_1 = current.method.jc.constants[(
-							value20 | current.method.code[current.pc]) - 1].GetObject() as JavaClass;
 
 						while (JC_0 != null)
 						{
-							if (JC_0 == JC_1)
+							if (JC_0 == JC_1 || (JC_0.interface_methods != null && JC_0.interface_methods.ContainsKey(JC_1)))
 							{
 								break;
 							}
@@ -1343,7 +1346,15 @@ namespace JavaCore
 							JC_0 = JC_0.super;
 						}
 
-						DataStack.Push( ((JC_0 == JC_1) ? 1 : 0) );
+						if (value19 is System.Array)
+						{
+							// an array: its C# type against the constant's ([L... = JavaObject arrays, Object = object; [I... = int[] etc.)
+							Type AT_1 = JC_1 == null ? arrayTypes[CV_1.ValueUni.ValueInt & 0xffff] : JC_1.super == null ? typeof(object) : typeof(JavaObject);
+							for (int dim = JC_1 == null ? CV_1.ValueUni.ValueInt >> 16 : CV_1.ValueUni.ValueInt; dim > 0; dim--) AT_1 = AT_1.MakeArrayType();
+							DataStack.Push( AT_1.IsInstanceOfType(value19) ? 1 : 0 );
+						}
+						else
+							DataStack.Push( ((JC_0 != null && CV_1.ValueUni.ValueInt == 0) ? 1 : 0) );
 						break;
 
 					#endregion
@@ -1388,47 +1399,47 @@ namespace JavaCore
 							switch (opcode2)
 							{
 								case 0x15:
-									DataStack.PushInt(ref current.locals[(int)current.method.code[++current.pc]]);
+									DataStack.PushInt(ref current.locals[index4]);
 									break;
 
 								case 0x16:
-									DataStack.PushLong(ref current.locals[(int)current.method.code[++current.pc]]);
+									DataStack.PushLong(ref current.locals[index4]);
 									break;
 
 								case 0x17:
-									DataStack.PushFloat(ref current.locals[(int)current.method.code[++current.pc]]);
+									DataStack.PushFloat(ref current.locals[index4]);
 									break;
 
 								case 0x18:
-									DataStack.PushDouble(ref current.locals[(int)current.method.code[++current.pc]]);
+									DataStack.PushDouble(ref current.locals[index4]);
 									break;
 
 								case 0x19:
-									current.pc++;
-
 									DataStack.PushObjectAndArray(current.locals[index4].GetObject());
 									break;
 
 								case 0x36:
-									current.locals[(int)current.method.code[++current.pc]].SetInt(DataStack.PopInt());
+									current.locals[index4].SetInt(DataStack.PopInt());
 									break;
 
 								case 0x37:
-									current.locals[(int)current.method.code[++current.pc]].SetLong(DataStack.PopLong());
+									current.locals[index4].SetLong(DataStack.PopLong());
 									break;
 
 								case 0x38:
-									current.locals[(int)current.method.code[++current.pc]].SetFloat(DataStack.PopFloat());
+									current.locals[index4].SetFloat(DataStack.PopFloat());
 									break;
 
 								case 0x39:
-									current.locals[(int)current.method.code[++current.pc]].SetDouble(DataStack.PopDouble());
+									current.locals[index4].SetDouble(DataStack.PopDouble());
 									break;
 
 								case 0x3A:
-									current.pc++;
-
 									current.locals[index4].SetObject(DataStack.Pop());
+									break;
+
+								case 0xA9:
+									current.pc = current.locals[index4].GetInt();
 									break;
 							}
 						}
@@ -1577,6 +1588,7 @@ namespace JavaCore
 			current.pc = -1;
 
 			createLocals();
+			BaseStack.Push(DataStack.sp);
 
 			int index3;
 			if ((m.jc.state_flag & JavaClass.StateFlag.InitializedFinish) != JavaClass.StateFlag.InitializedFinish
@@ -1736,11 +1748,6 @@ namespace JavaCore
 						int size00 = list[0];
 
 						JavaObject[] obj = new JavaObject[size00];
-
-						for (int index00 = 0; index00 < size00; ++index00)
-						{
-							obj[index00] = new JavaObject(jc);
-						}
 						DataStack.Drop(dim2);
 						DataStack.Push(obj);
 						break;
@@ -1758,11 +1765,6 @@ namespace JavaCore
 								int size1 = list[1];
 
 								obj[index0] = new JavaObject[size1];
-
-								for (int index1 = 0; index1 < size1; ++index1)
-								{
-									obj[index0][index1] = new JavaObject(jc);
-								}
 							}
 						}
 						DataStack.Drop(dim2);
@@ -1790,11 +1792,6 @@ namespace JavaCore
 										int size2 = list[2];
 
 										obj[index0][index1] = new JavaObject[size2];
-
-										for (int index2 = 0; index2 < size2; ++index2)
-										{
-											obj[index0][index1][index2] = new JavaObject(jc);
-										}
 									}
 								}
 							}
@@ -1832,11 +1829,6 @@ namespace JavaCore
 												int size3 = list[3];
 
 												obj[index0][index1][index2] = new JavaObject[size3];
-
-												for (int index3 = 0; index3 < size3; ++index3)
-												{
-													obj[index0][index1][index2][index3] = new JavaObject(jc);
-												}
 											}
 										}
 									}
@@ -1884,11 +1876,6 @@ namespace JavaCore
 														int size4 = list[4];
 
 														obj[index0][index1][index2][index3] = new JavaObject[size4];
-
-														for (int index4 = 0; index4 < size4; ++index4)
-														{
-															obj[index0][index1][index2][index3][index4] = new JavaObject(jc);
-														}
 													}
 												}
 											}
@@ -2099,6 +2086,7 @@ namespace JavaCore
 			for( ; CallStack.Count > 0 ; )
 			{
 				current = CallStack.Pop();
+				BaseStack.Pop();
 
 				if (tryThrow(ExceptionObject))
 				{
@@ -2162,36 +2150,26 @@ namespace JavaCore
 		{
 			if (current.method.exceptions != null)
 			{
-				ExceptionTable entry = null;
-
-				foreach (var entryTmp in current.method.exceptions)
+				foreach (var entry in current.method.exceptions)
 				{
-					if (entryTmp.start_pc <= current.pc && entryTmp.end_pc >= current.pc)
+					if (entry.start_pc <= current.pc && entry.end_pc > current.pc)
 					{
-						if (entry == null || entryTmp.start_pc > entry.start_pc)
+						JavaClass next = entry.catch_type == 0 ? ExceptionObject.jc : current.method.jc.constants[entry.catch_type - 1].GetObject() as JavaClass;
+
+						JavaClass jc = ExceptionObject.jc;
+
+						while (next != null && jc != null)
 						{
-							entry = entryTmp;
+							if (next == jc)
+							{
+								DataStack.sp = BaseStack.Peek();
+								DataStack.Push((object)ExceptionObject);
+								current.pc = entry.handler_pc - 1;
+								return true;
+							}
+
+							jc = jc.super;
 						}
-					}
-				}
-
-				if (entry != null)
-				{
-					JavaClass next = current.method.jc.constants[entry.catch_type - 1].GetObject() as JavaClass;
-
-					JavaClass jc = ExceptionObject.jc;
-
-					while (next != null && jc != null)
-					{
-						if (next == jc)
-						{
-							DataStack.Clear();
-							DataStack.Push((object)ExceptionObject);
-							current.pc = entry.handler_pc - 1;
-							return true;
-						}
-
-						jc = jc.super;
 					}
 				}
 			}

@@ -83,6 +83,7 @@ namespace JavaCore.com.nttdocomo.ui
             public override void Execute(Environment env)
             {
                 int imageHandle = env.DataStack.PopInt(); // #am# int    imageHandle
+                env.DataStack.PopInt();
                 env.DataStack.Push(env.vm.jGraphics[imageHandle - 1]); // #am# return data
             }
         }
@@ -129,6 +130,9 @@ namespace JavaCore.com.nttdocomo.ui
                 {
                     env.vm.ImageResource2[imageHandle].Dispose();
                     env.vm.ImageResource2[imageHandle] = null;
+                    lock (env.vm.ImageResourceHash)
+                        foreach (var e in env.vm.ImageResourceHash)
+                            if (e.Value == imageHandle) env.vm.ImageResourceHash.Remove(e.Key);
                 }
             }
         }

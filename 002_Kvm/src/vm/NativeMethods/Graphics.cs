@@ -1022,7 +1022,7 @@ namespace JavaCore.com.nttdocomo.ui
 
 				Object img = env.DataStack.Pop();
 
-				env.DataStack.PopInt();
+				env.vm.CheckContext(env.DataStack.PopInt(), env.ID);
 
 				gIntArray16[0] = matrix[0];
 				gIntArray16[1] = matrix[3];
@@ -1402,7 +1402,7 @@ namespace JavaCore.com.nttdocomo.ui
 			public override void Execute(Environment env)
 			{
 				Int32[] cmds = env.DataStack.PopIntArray();
-				Int32 graphics = env.DataStack.PopInt();
+				env.DataStack.PopInt();
 				Int32 ptr = 1;
 				while (true)
 				{
@@ -1415,13 +1415,13 @@ namespace JavaCore.com.nttdocomo.ui
 						env.vm.Graphics.flash0(env.ID);
 						break;
 					case kCommandTexture:
-						env.vm.Graphics.setPrimitiveTexture0(graphics, cmds[ptr] & 0x0000FFFF);
+						env.vm.Graphics.setPrimitiveTexture0(env.ID, cmds[ptr] & 0x0000FFFF);
 						break;
 					case kCommandRenderQuads:
-						ptr += Primitive(env, graphics, cmds, ptr + 1, 4, cmds[ptr] & kCommandValueMask);
+						ptr += Primitive(env, env.ID, cmds, ptr + 1, 4, cmds[ptr] & kCommandValueMask);
 						break;
 					case kCommandRenderPointSprites:
-						ptr += Sprite(env, graphics, cmds, ptr + 1, cmds[ptr] & kCommandValueMask);
+						ptr += Sprite(env, env.ID, cmds, ptr + 1, cmds[ptr] & kCommandValueMask);
 						break;
 					default:
 						throw new Exception("Command not implemented");
@@ -1444,14 +1444,18 @@ namespace JavaCore.com.nttdocomo.ui
 				}
 				if ((value & kNormalPerVertex) != 0)
 				{
-					if ((value & kNormalPerFace) != 0)
+					if ((value & kNormalPerVertex) == kNormalPerVertex)
 					{
-						l += 3 * v;
+						l += 3 * type * v;
 					}
 					else
 					{
-						l += 3 * type;
+						l += 3 * v;
 					}
+				}
+				if ((value & 0x3000) != 0)
+				{
+					l += 2 * type * v;
 				}
 				env.vm.Graphics.executeCommandPrimitives(id, type, cmds, offset, value, v, l);
 				return l;

@@ -759,8 +759,8 @@ namespace iAppli
 					}
 					if(m_dirNowR!=m_dirPrevR)
 					{
-						if(m_analogPad[m_dirPrevR]!=0) m_vm.vm.AddEvent(1,m_analogPad[m_dirPrevR],0);
-						if(m_analogPad[m_dirNowR]!=0) m_vm.vm.AddEvent(0,m_analogPad[m_dirNowR],0);
+						if(m_dirPrevR!=0&&m_analogPad[m_dirPrevR]!=0) m_vm.vm.AddEvent(1,m_analogPad[m_dirPrevR],0);
+						if(m_dirNowR!=0&&m_analogPad[m_dirNowR]!=0) m_vm.vm.AddEvent(0,m_analogPad[m_dirNowR],0);
 					}
 					
 					//Left
@@ -804,7 +804,7 @@ namespace iAppli
 					{
 						if((m_analogNow&0x0002)!=0&&(m_analogNow&0x0008)!=0)
 						{
-							m_dirNowL = 0;
+							m_dirNowL = 16;
 						}
 				    	else if((m_analogNow&0x0002)!=0&&(m_analogNow&0x0004)!=0)
 				    	{
@@ -836,10 +836,10 @@ namespace iAppli
 						}
 						if(m_dirNowL!=m_dirPrevL)
 						{
-							if(m_analogPad[m_dirPrevL]!=0)
-								m_vm.vm.AddEvent(1,m_analogPad[m_dirPrevL],0);
-							if(m_analogPad[m_dirNowL]!=0)
-								m_vm.vm.AddEvent(0,m_analogPad[m_dirNowL],0);
+							if(m_dirPrevL!=0&&m_analogPad[m_dirPrevL&15]!=0)
+								m_vm.vm.AddEvent(1,m_analogPad[m_dirPrevL&15],0);
+							if(m_dirNowL!=0&&m_analogPad[m_dirNowL&15]!=0)
+								m_vm.vm.AddEvent(0,m_analogPad[m_dirNowL&15],0);
 						}
 					}
 				}
@@ -1031,7 +1031,7 @@ namespace iAppli
 					m_vm.vm.SetPause(m_pause!=0);
 
 					//timer pause!
-					pauseTime = DateTime.Now.TimeOfDay.Ticks;
+					m_vm.vm.AddPauseTime(DateTime.Now.TimeOfDay.Ticks - pauseTime);
 
 					{int j;
 						for(j=0;j<m_buttons.Length;j++)

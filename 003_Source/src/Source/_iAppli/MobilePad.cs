@@ -124,15 +124,15 @@ namespace iAppli {
             //解放する
             image.Dispose();
             //パッドの初期化
-            vertexes = new float[kLayout.Length * 4 * 3];
-            texcoords = new float[kLayout.Length * 4 * 2];
-            colors = new float[kLayout.Length * 4 * 4];
-            vertex = new VertexBuffer(kLayout.Length * 4,
+            vertexes = new float[kLayout.GetLength(0) * 4 * 3];
+            texcoords = new float[kLayout.GetLength(0) * 4 * 2];
+            colors = new float[kLayout.GetLength(0) * 4 * 4];
+            vertex = new VertexBuffer(kLayout.GetLength(0) * 4,
                                       VertexFormat.Float3,		//V
                                       VertexFormat.Float2,		//T
                                       VertexFormat.Float4		//C
                                      );
-            primitives = new Primitive[kLayout.Length];
+            primitives = new Primitive[kLayout.GetLength(0)];
             float	minx = 512.0f, miny = 512.0f, maxx = 0, maxy = 0;
             for (int i = 0; i < kLayout.GetLength(0); i++) {
                 float x = kLayout[i,0];
@@ -230,15 +230,15 @@ namespace iAppli {
             //解放する
             image.Dispose();
             //パッドの初期化
-            vertexes2 = new float[kLayout.Length * 4 * 3];
-            texcoords2 = new float[kLayout.Length * 4 * 2];
-            colors2 = new float[kLayout.Length * 4 * 4];
-            vertex2 = new VertexBuffer(kLayout.Length * 4,
+            vertexes2 = new float[kLayout2.GetLength(0) * 4 * 3];
+            texcoords2 = new float[kLayout2.GetLength(0) * 4 * 2];
+            colors2 = new float[kLayout2.GetLength(0) * 4 * 4];
+            vertex2 = new VertexBuffer(kLayout2.GetLength(0) * 4,
                                       VertexFormat.Float3,		//V
                                       VertexFormat.Float2,		//T
                                       VertexFormat.Float4		//C
                                      );
-            primitives2 = new Primitive[kLayout.Length];
+            primitives2 = new Primitive[kLayout2.GetLength(0)];
             float	minx = 512.0f, miny = 512.0f, maxx = 0, maxy = 0;
             for (int i = 0; i < kLayout2.GetLength(0); i++) {
                 float x = kLayout2[i,4];

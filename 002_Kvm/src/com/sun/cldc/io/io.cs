@@ -79,7 +79,7 @@ namespace JavaCore.com.sun.cldc {
 					static internal void DefineNativeMethod(VM.TCLDCVersion j2me, VM.TDojaVersion doja, System.Collections.Generic.Dictionary<string, Method> native_methods) {
 						native_methods.Add("com/sun/cldc/io/j2me/events/PrivateInputStream.open()V", new open());
 						native_methods.Add("com/sun/cldc/io/j2me/events/PrivateInputStream.readInt()I", new readInt());
-						native_methods.Add("com/sun/cldc/io/j2me/events/PrivateInputStream.readByteArray()[B", new readInt());
+						native_methods.Add("com/sun/cldc/io/j2me/events/PrivateInputStream.readByteArray()[B", new readByteArray());
 						native_methods.Add("com/sun/cldc/io/j2me/events/PrivateInputStream.close(Ljava/lang/Object;)V", new close());
 					}
 

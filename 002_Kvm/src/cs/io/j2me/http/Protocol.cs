@@ -40,6 +40,11 @@ namespace JavaCore.com.nttdocomo.io.j2me.http
 			}
 		}
 		
+		private static JavaObject JavaString(Environment env, string s)
+		{
+			return s == null ? null : new JavaObject(env.vm.StringClass, s);
+		}
+
 		private sealed class checkHttpResource : Method
 		{
 			public checkHttpResource() : base((ushort)0x010A)
@@ -167,7 +172,7 @@ namespace JavaCore.com.nttdocomo.io.j2me.http
 				var quiet = env.DataStack.PopInt();
 				var id = env.DataStack.PopInt();
 				var context = _http_manager.GetContext(id);
-				env.DataStack.Push(context.Init(quiet != 0, https != 0, requestMethod, (short)port, hostName, objUrl));
+				env.DataStack.Push(context.Init(quiet != 0, https != 0, hostName, (short)port, objUrl, requestMethod));
 			}
 		}
 		
@@ -230,7 +235,7 @@ namespace JavaCore.com.nttdocomo.io.j2me.http
 			public override void Execute(Environment env)
 			{
 				var time = (long)env.DataStack.Pop();
-				env.DataStack.Push("");
+				env.DataStack.Push(new JavaObject(env.vm.StringClass, ""));
 				env.Debug.Assert(false, "It is a method of non-implementation.", ToString());
 			}
 		}
@@ -259,7 +264,7 @@ namespace JavaCore.com.nttdocomo.io.j2me.http
 			{
 				var id = (int)env.DataStack.Pop();
 				var context = _http_manager.GetContext(id);
-				env.DataStack.Push(context.QueryType());
+				env.DataStack.Push(JavaString(env, context.QueryType()));
 			}
 		}
 		
@@ -273,7 +278,7 @@ namespace JavaCore.com.nttdocomo.io.j2me.http
 			{
 				var id = (int)env.DataStack.Pop();
 				var context = _http_manager.GetContext(id);
-				env.DataStack.Push(context.QueryEncoding());
+				env.DataStack.Push(JavaString(env, context.QueryEncoding()));
 			}
 		}
 		
@@ -285,10 +290,11 @@ namespace JavaCore.com.nttdocomo.io.j2me.http
 			}
 			public override void Execute(Environment env)
 			{
-				var n = (string)env.DataStack.Pop();
+				var n_obj = (JavaObject)env.DataStack.Pop();
+				var n = new string(n_obj.fields[0].GetCharArray(), n_obj.fields[1].GetInt(), n_obj.fields[2].GetInt());
 				var id = (int)env.DataStack.Pop();
 				var context = _http_manager.GetContext(id);
-				env.DataStack.Push(context.QueryHeaderField(n));
+				env.DataStack.Push(JavaString(env, context.QueryHeaderField(n)));
 			}
 		}
 		
@@ -316,7 +322,7 @@ namespace JavaCore.com.nttdocomo.io.j2me.http
 			{
 				var id = (int)env.DataStack.Pop();
 				var context = _http_manager.GetContext(id);
-				env.DataStack.Push(context.QueryResponseMessage());
+				env.DataStack.Push(JavaString(env, context.QueryResponseMessage()));
 			}
 		}
 		
@@ -744,7 +750,7 @@ namespace JavaCore.com.nttdocomo.io.j2me.http
 							_proxy_request_url = uri_builder.Uri.AbsoluteUri;
 							var dic = new System.Collections.Hashtable();
 							var query_start = uri.Query.IndexOf('?');
-							foreach (var pair in uri.Query.Substring(query_start + 1).Split('&'))
+							foreach (var pair in uri.Query.Substring(query_start + 1).Split(new[] { '&' }, StringSplitOptions.RemoveEmptyEntries))
 							{
 								var kv = pair.Split('=');
 								dic[kv[0]] = kv[1];

@@ -115,8 +115,8 @@ namespace JavaCore.java.lang
 		}
 		public override void Execute( Environment env )
 		{
-			JavaClass obj = (JavaClass)env.DataStack.Pop();
-			env.DataStack.Push( obj.this_class );
+			JavaClass obj = (JavaClass)((JavaObject)env.DataStack.Pop()).fields[0].GetObject();
+			env.DataStack.Push( new JavaObject( env.vm.StringClass, obj.this_class.Replace( '/', '.' ) ) );
 		}
 	}
   }

@@ -25,8 +25,9 @@ namespace JavaCore.java.lang
 		{
 			JavaObject obj;
 
-			obj = env.DataStack.Pop() as JavaObject;
-			env.DataStack.Push( obj.jc );
+			obj = new JavaObject( env.vm.getClass( "java/lang/Class" ) );
+			obj.fields[0].SetObjectToConstant( ( env.DataStack.Pop() as JavaObject ).jc );
+			env.DataStack.Push( obj );
 		}
 	}
 
@@ -72,7 +73,7 @@ namespace JavaCore.java.lang
 				return;
 			}
 
-			env.Debug.Assert( false, "It is a method of non-implementation." ,ToString() );
+			env.DataStack.Push( global::System.Runtime.CompilerServices.RuntimeHelpers.GetHashCode( o ) );
 		}
 	}
 
@@ -84,7 +85,7 @@ namespace JavaCore.java.lang
 		}
 		public override void Execute( Environment env )
 		{
-			env.Debug.Assert( false,"It is a method of non-implementation.",ToString() );
+			env.DataStack.Pop();
 		}
 	}
 

@@ -22,7 +22,7 @@ namespace JavaCore.java.lang
 
 		public override void Execute( Environment env )
 		{
-			env.DataStack.Push( (DateTime.Now.TimeOfDay.Ticks - env.vm.PauseTime) / 10000 );
+			env.DataStack.Push( (DateTime.UtcNow.Ticks - DateTime.UnixEpoch.Ticks - env.vm.PauseTime) / 10000 );
 		}
 	}
 
@@ -59,7 +59,7 @@ namespace JavaCore.java.lang
 
 			} else if( src is byte[] ) {
 				if( dst is byte[] ) {
-					ArrayCopyForByte2( (byte[])dst, dstpos, (byte[])src, srcpos, length );
+					Buffer.BlockCopy( (Array)src, srcpos, (Array)dst, dstpos, length );
 				} else {
 					throw new Exception( "arraycopy( byte[]) is not implemented" );
 				}
@@ -85,15 +85,11 @@ namespace JavaCore.java.lang
 					throw new Exception( "arraycopy( short[]) is not implemented" );
 				}
 
+			} else if( ( src is long[] || src is float[] || src is double[] ) && src.GetType() == dst.GetType() ) {
+				Array.Copy( (Array)src, srcpos, (Array)dst, dstpos, length );
+
 			} else {
 				throw new Exception( "arraycopy is not implemented" );
-			}
-		}
-
-		private static void ArrayCopyForByte2( byte[] dst, int dstPos, byte[] src, int srcPos, int length )
-		{
-			for( int i = 0; i < length; i++ ) {
-				dst[dstPos + i] = src[srcPos + i];
 			}
 		}
 	}

@@ -14,10 +14,13 @@ namespace JavaCore.java.lang
 	internal class printStackTrace0 : Method
 	{
 		public printStackTrace0() : base( (ushort)Modifier.ACC_NATIVE )
-		{}
+		{
+			parameters_size       = parameters_real_size       = (ushort)2;
+		}
 
 		public override void Execute( Environment env )
 		{
+			env.DataStack.Pop();
 			env.DataStack.Pop();
 			return;
 		}

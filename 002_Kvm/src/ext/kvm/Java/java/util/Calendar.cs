@@ -12,15 +12,17 @@ namespace JavaCore.java.util
 			public getTime()
 				: base(0x0011)
 			{
+				parameters_size = parameters_real_size = 1;
 			}
 			public override void Execute(Environment env) {
 				JavaObject o = env.DataStack.Pop() as JavaObject;
 				JavaObject d = new JavaObject(env.vm.getClass("java/util/Date"));
 				int[] dateI = o.fields[0].GetIntArray();
 				dateI[1] = DateTime.Now.Year;
-				dateI[2] = DateTime.Now.Month;
+				dateI[2] = DateTime.Now.Month - 1;
 				dateI[5] = DateTime.Now.Day;
 				o.fields[0].SetIntArray(dateI);
+				d.fields[0].SetLong(DateTimeOffset.UtcNow.ToUnixTimeMilliseconds());
 				env.DataStack.Push(d);
 			}
 		}

@@ -124,18 +124,22 @@ namespace JavaCore.com.nttdocomo.opt.ui.j3d
 			jo.fields[14].SetInt(0x0000);
 			jo.fields[15].SetInt(0x1000);
 		}
-		static public void SetMatrix44RotateV(JavaObject jo,int angle) {
-			jo.fields[0].SetInt(0x1000);
-			jo.fields[1].SetInt(0x0000);
-			jo.fields[2].SetInt(0x0000);
+		static public void SetMatrix44RotateV(JavaObject jo,JavaObject v,int angle) {
+			double f = angle * System.Math.PI / 2048;
+			double s = System.Math.Sin(f);
+			double c = System.Math.Cos(f);
+			double x = v.fields[0].GetInt() / 4096.0, y = v.fields[1].GetInt() / 4096.0, z = v.fields[2].GetInt() / 4096.0;
+			jo.fields[0].SetInt((int)System.Math.Round((x * x * (1 - c) + c) * 4096));
+			jo.fields[1].SetInt((int)System.Math.Round((x * y * (1 - c) - z * s) * 4096));
+			jo.fields[2].SetInt((int)System.Math.Round((x * z * (1 - c) + y * s) * 4096));
 			jo.fields[3].SetInt(0x0000);
-			jo.fields[4].SetInt(0x0000);
-			jo.fields[5].SetInt(0x1000);
-			jo.fields[6].SetInt(0x0000);
+			jo.fields[4].SetInt((int)System.Math.Round((y * x * (1 - c) + z * s) * 4096));
+			jo.fields[5].SetInt((int)System.Math.Round((y * y * (1 - c) + c) * 4096));
+			jo.fields[6].SetInt((int)System.Math.Round((y * z * (1 - c) - x * s) * 4096));
 			jo.fields[7].SetInt(0x0000);
-			jo.fields[8].SetInt(0x0000);
-			jo.fields[9].SetInt(0x0000);
-			jo.fields[10].SetInt(0x1000);
+			jo.fields[8].SetInt((int)System.Math.Round((z * x * (1 - c) - y * s) * 4096));
+			jo.fields[9].SetInt((int)System.Math.Round((z * y * (1 - c) + x * s) * 4096));
+			jo.fields[10].SetInt((int)System.Math.Round((z * z * (1 - c) + c) * 4096));
 			jo.fields[11].SetInt(0x0000);
 			jo.fields[12].SetInt(0x0000);
 			jo.fields[13].SetInt(0x0000);
@@ -371,13 +375,14 @@ namespace JavaCore.com.nttdocomo.opt.ui.j3d
 				: base(0x010A)
 			{
 				parameters_size =
-				parameters_real_size = 2;
+				parameters_real_size = 3;
 			}
 
 			public override void Execute(Environment env) {
 				int angle = env.DataStack.PopInt();
+				JavaObject vec = env.DataStack.Pop() as JavaObject;
 				JavaObject am = env.DataStack.Pop() as JavaObject;
-				SetMatrix44RotateV(am,angle);
+				SetMatrix44RotateV(am,vec,angle);
 			}
 		}
 		

@@ -31,7 +31,7 @@ namespace JavaCore.com.nttdocomo.opt.ui.j3d
 			}
 			public override void Execute(Environment env) {
 		        int angle = env.DataStack.PopInt();
-				double x = (System.Math.Sin(angle) + PAI) / PAI_2;
+				double x = System.Math.Sin(angle * PAI_2 / 4096.0);
 				int v = (int)(x * 4096.0);
 				env.DataStack.Push(v);
 			}
@@ -43,7 +43,7 @@ namespace JavaCore.com.nttdocomo.opt.ui.j3d
 			}
 			public override void Execute(Environment env) {
 		        int angle = env.DataStack.PopInt();
-				double x = (System.Math.Cos(angle) + PAI) / PAI_2;
+				double x = System.Math.Cos(angle * PAI_2 / 4096.0);
 				int v = (int)(x * 4096.0);
 				env.DataStack.Push(v);
 			}

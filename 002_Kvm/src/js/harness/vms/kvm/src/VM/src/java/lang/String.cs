@@ -90,7 +90,7 @@ namespace JavaCore.java.lang {
             public override void Execute(Environment env) {
                 int index = env.DataStack.PopInt();
                 JavaObject str = (JavaObject)env.DataStack.Pop();
-                env.DataStack.Push(str.fields[0].GetCharArray()[index]);
+                env.DataStack.Push(str.fields[0].GetCharArray()[str.fields[1].GetInt() + index]);
             }
         }
 
@@ -114,40 +114,15 @@ namespace JavaCore.java.lang {
 
             public override void Execute(Environment env) {
                 try {
-                    JavaObject str1 = (JavaObject)env.DataStack.Pop();
+                    JavaObject str1 = env.DataStack.Pop() as JavaObject;
                     JavaObject str2 = (JavaObject)env.DataStack.Pop();
                     char[] chars1 = str1.fields[0].GetCharArray();
                     char[] chars2 = str2.fields[0].GetCharArray();
-
-                    // '\0'の数をカウント
-                    int i;
-                    int zero_count = 0;
-                    for (i = 0; i < chars2.Length; i++)
-                    {
-                        if (chars2[i] == '\0')
-                            zero_count++;
-                    }
-
-
-                    // '\0'を除外した文字数
-                    int chars2_tmp_length = chars2.Length - zero_count;
-
-                    if ((chars1.Length == chars2.Length || chars1.Length == chars2_tmp_length))
-                    {
-                        for (i = 0; i < chars1.Length; i++)
-                        {
-                            if (chars1[i] != chars2[i])
-                            {
-                                env.DataStack.Push((int)0);
-                                break;
-                            }
-                        }
-                        if (i == chars1.Length)
-                            env.DataStack.Push((int)1);
-                    }
-                    else
-                        env.DataStack.Push((int)0);
-
+                    int o1 = str1.fields[1].GetInt(), o2 = str2.fields[1].GetInt(), i = str2.fields[2].GetInt();
+                    bool eq = str1.jc == str2.jc && str1.fields[2].GetInt() == i;
+                    while (eq && i-- > 0)
+                        eq = chars1[o1 + i] == chars2[o2 + i];
+                    env.DataStack.Push(eq ? 1 : 0);
                 } catch {
                     env.DataStack.Push(0);
                     return;
@@ -216,9 +191,9 @@ namespace JavaCore.java.lang {
                 JavaObject obj = (JavaObject)env.DataStack.Pop();
                 char[] cs1 = obj.fields[0].GetCharArray();
                 int h = 0;
-                int off = 0;
+                int off = obj.fields[1].GetInt();
 
-                for (int i = 0; i < cs1.Length; i++) {
+                for (int i = 0; i < obj.fields[2].GetInt(); i++) {
                     h = 31 * h + cs1[off++];
                 }
                 env.DataStack.Push(h);
@@ -231,7 +206,7 @@ namespace JavaCore.java.lang {
             public override void Execute(Environment env) {
                 char ch = (char)env.DataStack.PopInt();
                 JavaObject str = (JavaObject)env.DataStack.Pop();
-                string s = new string(str.fields[0].GetCharArray());
+                string s = new string(str.fields[0].GetCharArray(), str.fields[1].GetInt(), str.fields[2].GetInt());
                 env.DataStack.Push(s.IndexOf(ch));
             }
         }
@@ -243,7 +218,7 @@ namespace JavaCore.java.lang {
                 int fromIndex = env.DataStack.PopInt();
                 char ch = (char)env.DataStack.PopInt();
                 JavaObject str = (JavaObject)env.DataStack.Pop();
-                string s = new string(str.fields[0].GetCharArray());
+                string s = new string(str.fields[0].GetCharArray(), str.fields[1].GetInt(), str.fields[2].GetInt());
                 env.DataStack.Push(s.IndexOf(ch, fromIndex));
             }
         }
@@ -418,7 +393,7 @@ namespace JavaCore.java.lang {
             public override void Execute(Environment env) {
                 int beginIndex = env.DataStack.PopInt();
                 JavaObject str = (JavaObject)env.DataStack.Pop();
-                string s = new string(str.fields[0].GetCharArray());
+                string s = new string(str.fields[0].GetCharArray(), str.fields[1].GetInt(), str.fields[2].GetInt());
                 try {
                     env.DataStack.Push(new JavaObject(env.vm.StringClass, s.Substring(beginIndex)));
                 } catch (global::System.ArgumentOutOfRangeException) {
@@ -434,7 +409,7 @@ namespace JavaCore.java.lang {
                 int endIndex = env.DataStack.PopInt();
                 int beginIndex = env.DataStack.PopInt();
                 JavaObject str = (JavaObject)env.DataStack.Pop();
-                string s = new string(str.fields[0].GetCharArray());
+                string s = new string(str.fields[0].GetCharArray(), str.fields[1].GetInt(), str.fields[2].GetInt());
                 try {
                     string tmp = s.Substring(beginIndex, endIndex - beginIndex);
                     env.DataStack.Push(new JavaObject(env.vm.StringClass, tmp));
@@ -456,7 +431,7 @@ namespace JavaCore.java.lang {
                 char c2 = (char)env.DataStack.PopInt();
                 char c1 = (char)env.DataStack.PopInt();
                 JavaObject str = (JavaObject)env.DataStack.Pop();
-                string s = new string(str.fields[0].GetCharArray());
+                string s = new string(str.fields[0].GetCharArray(), str.fields[1].GetInt(), str.fields[2].GetInt());
 
                 env.DataStack.Push(new JavaObject(env.vm.StringClass, s.Replace(c1, c2)));
             }
@@ -533,8 +508,19 @@ namespace JavaCore.java.lang {
         }
 
         internal class intern : Method {
-            public intern() : base(256) { }
-            public override void Execute(Environment env) { env.Debug.Assert(false, "It is a method of non-implementation.", ToString()); }
+            readonly Dictionary<string, JavaObject> pool = new Dictionary<string, JavaObject>();
+            public intern() : base(256) { parameters_real_size = parameters_size = 1; }
+
+            public override void Execute(Environment env) {
+                JavaObject str = (JavaObject)env.DataStack.Pop();
+                string s = new string(str.fields[0].GetCharArray(), str.fields[1].GetInt(), str.fields[2].GetInt());
+                lock (pool) {
+                    JavaObject o;
+                    if (!pool.TryGetValue(s, out o))
+                        pool.Add(s, o = str);
+                    env.DataStack.Push(o);
+                }
+            }
         }
     }
 }

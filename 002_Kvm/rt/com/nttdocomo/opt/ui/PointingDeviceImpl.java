@@ -1,0 +1,13 @@
+package com.nttdocomo.opt.ui;
+
+/** The VM's pointing device natives (Kvm/JavaCore/com/calvovan/jnlp/kvm/PointingDeviceImpl.cs). */
+final class PointingDeviceImpl {
+    private PointingDeviceImpl() {
+    }
+
+    static native int getState();
+    static native void setApdMode0(boolean on);
+    static native int getX0();
+    static native int getY0();
+    static native void setApdPosition0(int x, int y);
+}

@@ -1,0 +1,5 @@
+package com.nttdocomo.util;
+
+/** What every DoJa listener is. */
+public interface EventListener {
+}

@@ -1,0 +1,8 @@
+package java.util;
+
+final class HashtableEntry {
+    int hash;
+    Object key;
+    Object value;
+    HashtableEntry next;
+}
