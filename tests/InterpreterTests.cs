@@ -75,9 +75,9 @@ namespace iAppli.Tests
         [Fact]
         public void TypeChecksArraysAndInheritedInterfaces()
         {
-            // Impl is C (extends B extends A), A, not Runnable; int[], not Object[]; String[] is String[] and Object[],
-            // not int[]; null is nothing; Impl is not Object[]
-            Assert.Equal(new[] { 1, 1, 0, 1, 0, 1, 1, 0, 0, 0 }, Results("instanceof"));
+            // Impl is C (extends B extends A), A, not Runnable; int[] is int[], not Object[]; String[] is String[] and
+            // Object[], not int[]; null is nothing; Impl is not Object[]; int[] is Object
+            Assert.Equal(new[] { 1, 1, 0, 1, 0, 1, 1, 0, 0, 0, 1 }, Results("instanceof"));
             Assert.Equal(new[] { 2, 1 }, Results("checkcast"));
             // new String[2][3]: three nulls per row
             Assert.Equal(new[] { 3, 1 }, Results("multianewarray"));

@@ -135,6 +135,7 @@ public class Interp {
         report("instanceof", sa instanceof int[] ? 1 : 0);
         report("instanceof", n instanceof int[] ? 1 : 0);
         report("instanceof", o instanceof Object[] ? 1 : 0);
+        report("instanceof", ia instanceof Object ? 1 : 0);
         String[] back = (String[]) sa;
         report("checkcast", back.length);
         A a = (A) o;

@@ -1348,8 +1348,8 @@ namespace JavaCore
 
 						if (value19 is System.Array)
 						{
-							// an array: its C# type against the constant's ([L... = JavaObject arrays, Object = object; [I... = int[] etc.)
-							Type AT_1 = JC_1 == null ? arrayTypes[CV_1.ValueUni.ValueInt & 0xffff] : JC_1.super == null ? typeof(object) : typeof(JavaObject);
+							// an array against the C# type of the constant's: [I = int[] etc., [Lx; = JavaObject[], Object = object
+							Type AT_1 = JC_1 == null ? arrayTypes[CV_1.ValueUni.ValueInt & 0xffff] : JC_1.this_class == "java/lang/Object" ? typeof(object) : typeof(JavaObject);
 							for (int dim = JC_1 == null ? CV_1.ValueUni.ValueInt >> 16 : CV_1.ValueUni.ValueInt; dim > 0; dim--) AT_1 = AT_1.MakeArrayType();
 							DataStack.Push( AT_1.IsInstanceOfType(value19) ? 1 : 0 );
 						}

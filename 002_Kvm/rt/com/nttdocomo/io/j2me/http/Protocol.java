@@ -58,15 +58,15 @@ public class Protocol extends ConnectionBase implements HttpConnection {
         if (handle == 0) {
             throw new ConnectionException(ConnectionException.BUSY_RESOURCE);
         }
-        if (initHttpConnection(handle, false, false, method, (short) port, host, path) < 0) {
-            throw new ConnectionException(ConnectionException.ILLEGAL_STATE);
-        }
-        for (int i = 0; i < properties.size(); i++) {
+        int r = initHttpConnection(handle, false, false, method, (short) port, host, path);
+        for (int i = 0; r >= 0 && i < properties.size(); i++) {
             addHttpHeader(handle, (String) properties.elementAt(i));
         }
         byte[] b = body == null ? null : body.toByteArray();
-        if (submitHttpRequest(handle, false, b, b == null ? 0 : b.length) < 0) {
-            throw new ConnectionException(ConnectionException.HTTP_ERROR);
+        if (r < 0 || submitHttpRequest(handle, false, b, b == null ? 0 : b.length) < 0) {
+            closeHttp(handle, 0);
+            handle = 0;
+            throw new ConnectionException(r < 0 ? ConnectionException.ILLEGAL_STATE : ConnectionException.HTTP_ERROR);
         }
     }
 
