@@ -28,6 +28,7 @@ namespace iAppli.Tests
             prepare?.Invoke(Dir);
             Jam = new Jam(Dir, name + ".jam");
             var platform = new Platform(TDevice.kSH900i);
+            audio.Sound.Init();
             var fonts = new iGraphics.Font[platform.FontSize.Count + 1];
             for (int i = 0; i < fonts.Length - 1; i++) fonts[i] = iGraphics.Font.CreateFont(platform.FontSize[i]);
             fonts[fonts.Length - 1] = iGraphics.Font.CreateFont(32);
