@@ -5,6 +5,10 @@ using System.Threading;
 using JavaCore;
 using Sce.PlayStation.Core.Graphics;
 
+// The program runs one VM at a time, and the VM keeps some state in statics (the current Java thread, the HTTP
+// connections, the sound table): the tests run one after another.
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
 namespace iAppli.Tests
 {
     // Runs a test i-appli that the build put under apps/<name> (its .jam and .jar) through the VM as the shell's

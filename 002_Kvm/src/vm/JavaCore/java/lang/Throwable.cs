@@ -14,9 +14,7 @@ namespace JavaCore.java.lang
 	internal class printStackTrace0 : Method
 	{
 		public printStackTrace0() : base( (ushort)Modifier.ACC_NATIVE )
-		{
-			parameters_size       = parameters_real_size       = (ushort)2;
-		}
+		{}
 
 		public override void Execute( Environment env )
 		{
