@@ -36,6 +36,7 @@ namespace iAppli.Tests
                 Assert.True(host.Run());
                 Assert.Equal(385, results["squares"]);
                 Assert.Equal(5, results["length"]);
+                Assert.Equal(int.MinValue + 255, results["parsed"]);
             }
         }
     }

@@ -9,5 +9,6 @@ public class Calc {
         StringBuffer sb = new StringBuffer();
         sb.append("abc").append(42);
         report("length", sb.toString().length());
+        report("parsed", Integer.parseInt("-2147483648") + Integer.parseInt(Integer.toString(255, 16), 16));
     }
 }

@@ -15,24 +15,7 @@ public final class Integer {
     }
 
     public static String toString(int i, int radix) {
-        if (radix < Character.MIN_RADIX || radix > Character.MAX_RADIX) {
-            radix = 10;
-        }
-        char[] buf = new char[33];
-        boolean negative = i < 0;
-        int charPos = 32;
-        if (!negative) {
-            i = -i;
-        }
-        while (i <= -radix) {
-            buf[charPos--] = digit(-(i % radix));
-            i = i / radix;
-        }
-        buf[charPos] = digit(-i);
-        if (negative) {
-            buf[--charPos] = '-';
-        }
-        return new String(buf, charPos, 33 - charPos);
+        return Long.toString(i, radix);
     }
 
     private static String toUnsignedString(int i, int shift) {
@@ -63,41 +46,11 @@ public final class Integer {
     }
 
     public static int parseInt(String s, int radix) throws NumberFormatException {
-        if (s == null) {
-            throw new NumberFormatException("null");
-        }
-        if (radix < Character.MIN_RADIX || radix > Character.MAX_RADIX) {
+        long result = Long.parseLong(s, radix);
+        if (result < MIN_VALUE || result > MAX_VALUE) {
             throw new NumberFormatException(s);
         }
-        int max = s.length();
-        if (max == 0) {
-            throw new NumberFormatException(s);
-        }
-        int result = 0;
-        boolean negative = false;
-        int i = 0;
-        int limit = -MAX_VALUE;
-        if (s.charAt(0) == '-') {
-            negative = true;
-            limit = MIN_VALUE;
-            i++;
-        }
-        if (i == max) {
-            throw new NumberFormatException(s);
-        }
-        int multmin = limit / radix;
-        while (i < max) {
-            int digit = Character.digit(s.charAt(i++), radix);
-            if (digit < 0 || result < multmin) {
-                throw new NumberFormatException(s);
-            }
-            result *= radix;
-            if (result < limit + digit) {
-                throw new NumberFormatException(s);
-            }
-            result -= digit;
-        }
-        return negative ? result : -result;
+        return (int) result;
     }
 
     public static int parseInt(String s) throws NumberFormatException {
