@@ -59,6 +59,7 @@ public class DojaNatives extends IApplication {
         g.drawImage(white, 0, 16);
         g.unlock(true);
 
+        // 2000 calls: a native that leaves a value behind overflows the VM's Java stack (1000 values)
         for (int i = 0; i < 2000; i++) {
             copyGraphics0(1, 1);
         }

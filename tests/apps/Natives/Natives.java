@@ -35,6 +35,7 @@ public class Natives implements Runnable {
         Hashtable t = new Hashtable();
         t.put(a, "found");
         text("Hashtable", (String) t.get(a));
+        // 2000 calls: a native that leaves a value behind overflows the VM's Java stack (1000 values)
         for (int i = 0; i < 2000; i++) {
             synchronized (a) {
                 a.notify();
@@ -59,7 +60,7 @@ public class Natives implements Runnable {
         String lit = "hello world";
         report("hashCode", (s.hashCode() == lit.hashCode() ? 1 : 0) + (b.hashCode() == lit.hashCode() ? 2 : 0));
         report("equals", (s.equals(lit) ? 1 : 0) + (lit.equals(s) ? 2 : 0) + (b.equals(s) ? 4 : 0)
-            + (s.equals("hello worle") ? 8 : 0) + (s.equals(new Object()) ? 16 : 0));
+            + (s.equals("hello worle") ? 8 : 0) + (s.equals(new Object()) ? 16 : 0) + (s.equals(new int[1]) ? 32 : 0));
         report("charAt", s.charAt(0));
         report("indexOf", 1000 * s.indexOf('o') + s.indexOf('o', 5));
         text("substring", s.substring(6).concat("|").concat(s.substring(0, 5)));

@@ -12,7 +12,6 @@ namespace JavaCore.java.util
 			public getTime()
 				: base(0x0011)
 			{
-				parameters_size = parameters_real_size = 1;
 			}
 			public override void Execute(Environment env) {
 				JavaObject o = env.DataStack.Pop() as JavaObject;
