@@ -27,6 +27,7 @@ namespace iAppli.Tests
                     Assert.Equal("resource text", Encoding.UTF8.GetString(sp.ReadBytes(length)));
                     Assert.InRange(ReadInt(sp), 2, 100);
                     Assert.Equal(VM.kKeySelect, ReadInt(sp));
+                    Assert.Equal(1, sp.ReadByte());   // IApplication.getCurrentApp() is the running application
                 }
             }
         }

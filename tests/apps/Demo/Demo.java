@@ -61,6 +61,7 @@ class DemoCanvas extends Canvas {
                 out.writeUTF(text);
                 out.writeInt(ticks);
                 out.writeInt(param);
+                out.writeBoolean(IApplication.getCurrentApp() == app);
                 out.close();
             } catch (Exception e) {
             }

@@ -216,7 +216,7 @@ namespace JavaCore.com.nttdocomo.ui
             public getCurrentApp() : base(0x0008) { }
             public override void Execute(Environment env)
             {
-                env.DataStack.Push(new JavaObject(env.vm.getClass("com/nttdocomo/ui/IApplication")));
+                env.DataStack.Push(env.vm.getClass("com/nttdocomo/ui/Launcher").static_fields[1].GetObject());
             }
         }
     }
