@@ -109,7 +109,7 @@ namespace iAppli.Tests
         {
             var r = RunNatives(1);
             Assert.Equal(3L, r.GetValueOrDefault("hashCode"));
-            Assert.Equal(7L, r.GetValueOrDefault("equals"));
+            Assert.Equal(71L, r.GetValueOrDefault("equals"));
             Assert.Equal((long)'h', r.GetValueOrDefault("charAt"));
             Assert.Equal(4007L, r.GetValueOrDefault("indexOf"));
             Assert.Equal("world|hello", r.GetValueOrDefault("substring"));

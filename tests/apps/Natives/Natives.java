@@ -58,9 +58,11 @@ public class Natives implements Runnable {
         sb.append("hello world");
         String b = new String(sb);
         String lit = "hello world";
+        String padded = new String(new char[] { 'A', 'B', 0, 0 });
         report("hashCode", (s.hashCode() == lit.hashCode() ? 1 : 0) + (b.hashCode() == lit.hashCode() ? 2 : 0));
         report("equals", (s.equals(lit) ? 1 : 0) + (lit.equals(s) ? 2 : 0) + (b.equals(s) ? 4 : 0)
-            + (s.equals("hello worle") ? 8 : 0) + (s.equals(new Object()) ? 16 : 0) + (s.equals(new int[1]) ? 32 : 0));
+            + (s.equals("hello worle") ? 8 : 0) + (s.equals(new Object()) ? 16 : 0) + (s.equals(new int[1]) ? 32 : 0)
+            + (padded.equals("AB") ? 64 : 0) + ("AB".equals(padded) ? 128 : 0));
         report("charAt", s.charAt(0));
         report("indexOf", 1000 * s.indexOf('o') + s.indexOf('o', 5));
         text("substring", s.substring(6).concat("|").concat(s.substring(0, 5)));

@@ -118,11 +118,37 @@ namespace JavaCore.java.lang {
                     JavaObject str2 = (JavaObject)env.DataStack.Pop();
                     char[] chars1 = str1.fields[0].GetCharArray();
                     char[] chars2 = str2.fields[0].GetCharArray();
-                    int o1 = str1.fields[1].GetInt(), o2 = str2.fields[1].GetInt(), i = str2.fields[2].GetInt();
-                    bool eq = str1.jc == str2.jc && str1.fields[2].GetInt() == i;
-                    while (eq && i-- > 0)
-                        eq = chars1[o1 + i] == chars2[o2 + i];
-                    env.DataStack.Push(eq ? 1 : 0);
+                    int o1 = str1.fields[1].GetInt(), o2 = str2.fields[1].GetInt(), n1 = str1.fields[2].GetInt(), n2 = str2.fields[2].GetInt();
+
+                    // '\0'の数をカウント
+                    int i;
+                    int zero_count = 0;
+                    for (i = 0; i < n2; i++)
+                    {
+                        if (chars2[o2 + i] == '\0')
+                            zero_count++;
+                    }
+
+
+                    // '\0'を除外した文字数
+                    int chars2_tmp_length = n2 - zero_count;
+
+                    if ((n1 == n2 || n1 == chars2_tmp_length))
+                    {
+                        for (i = 0; i < n1; i++)
+                        {
+                            if (chars1[o1 + i] != chars2[o2 + i])
+                            {
+                                env.DataStack.Push((int)0);
+                                break;
+                            }
+                        }
+                        if (i == n1)
+                            env.DataStack.Push((int)1);
+                    }
+                    else
+                        env.DataStack.Push((int)0);
+
                 } catch {
                     env.DataStack.Push(0);
                     return;
