@@ -190,17 +190,23 @@ namespace iAppli.Tests
         }
 
         [Fact]
-        public void HttpQueriesGiveJavaStrings()
+        public void HttpQueriesGiveJavaStringsAndAFileBesideTheJam()
         {
             var r = RunDoja(2, paths =>
             {
                 paths["localhost/data.txt"] = "data.txt";
                 return null;
-            }, dir => System.IO.File.WriteAllText(System.IO.Path.Combine(dir, "data.txt"), "hello"));
+            }, dir =>
+            {
+                System.IO.File.WriteAllText(System.IO.Path.Combine(dir, "data.txt"), "hello");
+                System.IO.File.WriteAllText(System.IO.Path.Combine(dir, "web.txt"), " web");
+            });
             Assert.Null(r.GetValueOrDefault("exception"));
             Assert.Equal("text/plain", r.GetValueOrDefault("getHeaderField"));
             Assert.Equal("text/plain", r.GetValueOrDefault("getType"));
             Assert.Equal("[]", r.GetValueOrDefault("getResponseMessage"));
+            Assert.Equal("http:localhost/200 web", r.GetValueOrDefault("web"));
+            Assert.Equal(10L, r.GetValueOrDefault("missing"));
             Assert.Equal(1L, r.GetValueOrDefault("end"));
         }
     }

@@ -1,3 +1,4 @@
+import com.nttdocomo.io.ConnectionException;
 import com.nttdocomo.io.HttpConnection;
 import com.nttdocomo.opt.ui.j3d.AffineTrans;
 import com.nttdocomo.opt.ui.j3d.Graphics3D;
@@ -8,6 +9,7 @@ import com.nttdocomo.ui.IApplication;
 import com.nttdocomo.ui.Image;
 import com.nttdocomo.ui.MediaImage;
 import com.nttdocomo.ui.MediaManager;
+import java.io.InputStream;
 import javax.microedition.io.Connector;
 
 // The DoJa natives, one group a run (the test says which), each result handed to the test.
@@ -101,5 +103,18 @@ public class DojaNatives extends IApplication {
         text("getType", c.getType());
         text("getResponseMessage", "[".concat(c.getResponseMessage()).concat("]"));
         c.close();
+        // A file beside the .jam, from the source URL of a PackageURL with no host; then one that is not there
+        String base = IApplication.getCurrentApp().getSourceURL();
+        HttpConnection w = (HttpConnection) Connector.open(base.concat("web.txt"));
+        w.setRequestMethod(HttpConnection.GET);
+        InputStream in = w.openInputStream();
+        byte[] b = new byte[16];
+        text("web", base.concat(String.valueOf(w.getResponseCode())).concat(new String(b, 0, in.read(b))));
+        in.close();
+        try {
+            ((HttpConnection) Connector.open(base.concat("none.txt"))).connect();
+        } catch (ConnectionException e) {
+            report("missing", e.getStatus());
+        }
     }
 }

@@ -409,7 +409,7 @@ namespace JavaCore
         }
         public void AddEvent(int type, int value1, int value2)
         {
-            this.Events.Enqueue(type, value1, value2);
+            lock (this.Events) this.Events.Enqueue(type, value1, value2);
         }
 
         public int CheckStatus()

@@ -80,7 +80,7 @@ namespace JavaCore.com.nttdocomo.io.j2me.http
 				var str_obj = (JavaObject)env.DataStack.Pop();
 				var url = new string(str_obj.fields[0].GetCharArray());
 				var conn_obj = (JavaObject)env.DataStack.Pop();
-				var url_object = new Uri(url);
+				var url_object = new Uri(url.Replace("http:localhost/", "http://localhost/"));
 				var match = 0;
 				string mapped_path;
 				if (env.vm.HttpPaths.TryGetValue(url_object.Host+url_object.LocalPath+url_object.Query, out mapped_path))

@@ -23,7 +23,7 @@ namespace JavaCore
         protected byte[] spData;
         protected VM.TDojaVersion dojaVer;
         protected VM.TCLDCVersion cldcVer;
-        protected Sp[] Sps;
+        protected Sp[] Sps = new Sp[0];
 
         public Jam(string dir, string name)
         {

@@ -11,7 +11,7 @@ namespace JavaCore.com.nttdocomo.ui
 
 		private ShortTimer(VM vm, int id, int time, bool repeat, int kind)
 		{
-			this.timer = new System.Threading.Timer(state => vm.AddEvent(VM.kEventTimer, id, kind), null, time, repeat ? time : System.Threading.Timeout.Infinite);
+			this.timer = new System.Threading.Timer(state => { if (vm.IsPause == 0) vm.AddEvent(VM.kEventTimer, id, kind); }, null, time, repeat ? time : System.Threading.Timeout.Infinite);
 		}
 
 		public void Dispose()
