@@ -45,8 +45,7 @@ namespace iAppli.Tests
                 Encoding sjis = Encoding.GetEncoding(932);
                 sbyte[][] inputs = Texts.Select(t => (sbyte[])(Array)new[] { (byte)t.Kind }.Concat(sjis.GetBytes(t.Given)).ToArray()).ToArray();
                 string save = "Documents/iapp/duo/cgi/data/Master.dat";
-                Directory.CreateDirectory(Path.GetDirectoryName(save));
-                File.Delete(save);
+                if (Directory.Exists("Documents/iapp/duo")) Directory.Delete("Documents/iapp/duo", true);   // a fresh install
                 using (var host = new VmHost("Nis", methods: n =>
                 {
                     n.Add("NisCanvas.input(I)[B", new Native(1, env =>

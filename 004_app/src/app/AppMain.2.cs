@@ -25,6 +25,7 @@ namespace iAppli
 				env.DataStack.Pop (); // this
 				byte[] saveData_t =new byte[saveData.Length];
 				
+				Directory.CreateDirectory ("./Documents/iapp/duo/cgi/data");
 				System.IO.FileStream writeStream = new FileStream ("./Documents/iapp/duo/cgi/data/Master.dat",FileMode.Create,FileAccess.Write);
 				
 				for(int i=0;i<saveData_t.Length;i++){
