@@ -5,7 +5,6 @@
 // the loop at about 60 frames a second.
 // Beyond the SDK: Texture2D.Pixels holds the pixels given to SetPixels (Rgba: 4 bytes a pixel, Rgb565: 2, rows of
 // Width pixels from the top), so that the project and its tests can read them back; the SDK has no such member.
-// FrameBuffer.ColorTarget gives the Texture2D itself, where the SDK wraps it in a RenderTarget.
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.Threading;
@@ -111,14 +110,26 @@ namespace Sce.PlayStation.Core.Graphics
     {
     }
 
+    // A frame buffer's colour target: the buffer bound to it
+    public struct RenderTarget
+    {
+        public readonly object Buffer;
+
+        internal RenderTarget(object buffer)
+        {
+            this.Buffer = buffer;
+        }
+    }
+
     public class FrameBuffer
     {
         private readonly int width, height;
+        private Texture2D color;
 
-        public Texture2D ColorTarget { get; private set; }
+        public RenderTarget ColorTarget { get { return new RenderTarget(this.color); } }
         public bool Status { get { return true; } }
-        public int Width { get { return this.ColorTarget != null ? this.ColorTarget.Width : this.width; } }
-        public int Height { get { return this.ColorTarget != null ? this.ColorTarget.Height : this.height; } }
+        public int Width { get { return this.color != null ? this.color.Width : this.width; } }
+        public int Height { get { return this.color != null ? this.color.Height : this.height; } }
 
         public FrameBuffer()
         {
@@ -132,7 +143,7 @@ namespace Sce.PlayStation.Core.Graphics
 
         public void SetColorTarget(Texture2D texture, int level)
         {
-            this.ColorTarget = texture;
+            this.color = texture;
         }
 
         public void SetDepthTarget(DepthBuffer depth) { }

@@ -98,7 +98,7 @@ namespace iGraphics
                     }
                 }
             }
-            this.fbo.ColorTarget.SetPixels(0, this.rgb565);
+            ((Texture2D)this.fbo.ColorTarget.Buffer).SetPixels(0, this.rgb565);
         }
 
         // IApplication.exit: the screen stays as it was last shown.
