@@ -381,7 +381,7 @@ namespace audio
 				return r;
 			}
 
-			private static double ML(int x){ double r = Math.Pow(2, x - 1); return r; }
+			private static double ML(int x){ double r = (x == 0) ? 0.5 : x; return r; }
 		}
 	}
 }
