@@ -53,12 +53,17 @@ namespace JavaCore
                     // 1 文字取り込む
                     byteCount++;
                 }
-                else if ((0x81 <= str[index] && str[index] < 0x9F) || (0xE0 <= str[index] && str[index] < 0xEF))
+                else if ((0x81 <= str[index] && str[index] <= 0x9F) || (0xE0 <= str[index] && str[index] <= 0xFC))
                 {
                     // 2 バイトコード
-                    if ((str[index + 1] >= 0x40 && str[index + 1] <= 0x7E) || (str[index + 1] >= 0x80 && str[index + 1] <= 0xFC))
+                    if (index + 1 < str.Length && ((str[index + 1] >= 0x40 && str[index + 1] <= 0x7E) || (str[index + 1] >= 0x80 && str[index + 1] <= 0xFC)))
                     {
                         byteCount += 2;
+                    }
+                    else
+                    {
+                        // 無効なコードだったので 1 バイトだけ返す
+                        byteCount++;
                     }
                 }
                 else
