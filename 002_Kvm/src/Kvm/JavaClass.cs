@@ -119,7 +119,7 @@ namespace JavaCore
 			static_fields = sf;
 			static_field_names = new DuplicateDictionary<string, Field_NameAndType>();
 			for( int i=0 ; i<sfn.Length ; i++ )
-				static_field_names.Add( sfn[i], new Field_NameAndType( i++, "file name", "descriptor") );
+				static_field_names.Add( sfn[i], new Field_NameAndType( i, "file name", "descriptor") );
 			field_names = new DuplicateDictionary<string, Field_NameAndType>();
 			for( int i=0 ; i<fn.Length ; i+=2 )
 				field_names.Add( fn[i] + fn[i+1], new Field_NameAndType( i, fn[i], fn[i+1] ) );
