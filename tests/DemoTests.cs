@@ -13,7 +13,9 @@ namespace iAppli.Tests
         [Fact]
         public void RunsADojaApplicationAndWritesItsScratchpad()
         {
-            using (var host = new VmHost("Demo"))
+            // a scratchpad left shorter than the SPsize that the .jam now declares
+            using (var host = new VmHost("Demo", prepare: dir =>
+                File.WriteAllBytes(Path.Combine(Directory.CreateDirectory(Path.Combine(dir, "sp")).FullName, "Demo0.sp"), new byte[4])))
             {
                 var shown = DateTime.Now.AddMilliseconds(500);
                 host.Run(() => DateTime.Now > shown);

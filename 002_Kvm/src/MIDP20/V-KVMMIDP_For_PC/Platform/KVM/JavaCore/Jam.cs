@@ -204,8 +204,8 @@ namespace JavaCore
                 else //memory of SP value
                 {
                     Stream InputSaveFile = new FileStream(path, FileMode.Open, FileAccess.Read);
-                    data = new byte[InputSaveFile.Length];
-                    InputSaveFile.Read(data, 0, (int)InputSaveFile.Length);
+                    data = new byte[size];
+                    InputSaveFile.Read(data, 0, (int)Math.Min(size, InputSaveFile.Length));
                     InputSaveFile.Close();
                 }
             }
