@@ -1135,16 +1135,21 @@ namespace JavaCore
 							value1 | current.method.code[++current.pc]) - 1].GetObject();
 
 						{
-							JavaObject jo = DataStack.Get(sf2.jc.methods[sf2.field_no].parameters_real_size - 1) as JavaObject;
+							object receiver = DataStack.Get(sf2.jc.methods[sf2.field_no].parameters_real_size - 1);
+							if (receiver == null)
+								throw new NullReferenceException();
+							JavaObject jo = receiver as JavaObject;
+							Method target;
 
 							try
 							{
-								Call(jo.jc.methods[sf2.field_no]);
+								target = jo.jc.methods[sf2.field_no];
 							}
 							catch
 							{
-								Call(sf2.jc.methods[sf2.field_no]);
+								target = sf2.jc.methods[sf2.field_no];
 							}
+							Call(target);
 						}
 						break;
 
@@ -1691,6 +1696,8 @@ namespace JavaCore
 
 			if (value != null)
 			{
+				JavaObject jo = value as JavaObject;
+				if (jo != null) return new string(jo.fields[0].GetCharArray(), jo.fields[1].GetInt(), jo.fields[2].GetInt());
 
 				index = value as string;
 				if (index == null)
@@ -2094,7 +2101,7 @@ namespace JavaCore
 				}
 			}
 
-			throw new Exception("unhandled exception: " + (string)ExceptionObject.fields[0].GetObject() + "\n" + (string)ExceptionObject.fields[1].GetObject());
+			throw new Exception("unhandled exception: " + ObjectToString(ExceptionObject.fields[0].GetObject()) + "\n" + ObjectToString(ExceptionObject.fields[1].GetObject()));
 		}
 
 		protected void fillStackTrace(JavaObject ExceptionObject)
