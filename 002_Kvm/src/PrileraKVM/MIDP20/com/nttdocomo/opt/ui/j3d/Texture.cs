@@ -38,7 +38,7 @@ namespace JavaCore.com.nttdocomo.opt.ui.j3d
 				string md5 = CreateHashCode(img);
 				int id = 1;
 				if (!env.vm.ImageResourceHash.TryGetValue(md5,out id)) {
-					for (;env.vm.ImageResource2[id] != null;id++) ;
+					for (id = 1;env.vm.ImageResource2[id] != null;id++) ;
 					lock (env.vm.Graphics) {
 						image = Image.CreateImage(env.vm.Graphics,id,img,md5);
 					}
