@@ -818,11 +818,28 @@ namespace JavaCore {
 		public void Dup2_x2() {
 			CastValue v1 = stack[sp + 0];
 			CastValue v2 = stack[sp + 1];
+			if (v1.ValueType == CastValue.CastValueType.Long || v1.ValueType == CastValue.CastValueType.Double) {
+				if (v2.ValueType == CastValue.CastValueType.Long || v2.ValueType == CastValue.CastValueType.Double) {
+					Dup_x1();
+				}
+				else {
+					Dup_x2();
+				}
+				return;
+			}
 			CastValue v3 = stack[sp + 2];
-			stack[--sp] = v1;
+			if (v3.ValueType == CastValue.CastValueType.Long || v3.ValueType == CastValue.CastValueType.Double) {
+				Dup2_x1();
+				return;
+			}
+			CastValue v4 = stack[sp + 3];
+			sp -= 2;
+			stack[sp + 0] = v1;
 			stack[sp + 1] = v2;
 			stack[sp + 2] = v3;
-			stack[sp + 3] = v1;
+			stack[sp + 3] = v4;
+			stack[sp + 4] = v1;
+			stack[sp + 5] = v2;
 		}
 	}
 }
