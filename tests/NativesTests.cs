@@ -186,6 +186,7 @@ namespace iAppli.Tests
             Assert.Equal(4096L * 1000000 - 4096, r.GetValueOrDefault("cos"));
             Assert.Equal("0,4096,0", r.GetValueOrDefault("rotateZ"));
             Assert.Equal("0,0,-4096", r.GetValueOrDefault("rotateY"));
+            Assert.Equal(0L, r.GetValueOrDefault("atan2"));
             Assert.Equal(1L, r.GetValueOrDefault("end"));
         }
 

@@ -88,6 +88,7 @@ public class DojaNatives extends IApplication {
         text("rotateZ", xyz(a.transform(new Vector3D(4096, 0, 0))));
         a.setRotate(new Vector3D(0, 4096, 0), 1024);
         text("rotateY", xyz(a.transform(new Vector3D(4096, 0, 0))));
+        report("atan2", com.nttdocomo.opt.ui.j3d.Math.atan2(0, 4096));
     }
 
     static String xyz(Vector3D v) {

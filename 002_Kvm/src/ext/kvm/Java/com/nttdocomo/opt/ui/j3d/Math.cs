@@ -59,7 +59,7 @@ namespace JavaCore.com.nttdocomo.opt.ui.j3d
 				double x2 = x/4096.0F * PAI_2;
 				double y2 = y/4096.0F * PAI_2;
 				double v2 = System.Math.Atan2(y2, x2);
-				int v = (int)(((v2 + PAI) / PAI_2) * 4096.0);
+				int v = (int)((v2 / PAI_2) * 4096.0);
 				env.DataStack.Push(v);
 			}
 		}
