@@ -187,6 +187,7 @@ namespace iAppli.Tests
             Assert.Equal("0,4096,0", r.GetValueOrDefault("rotateZ"));
             Assert.Equal("0,0,-4096", r.GetValueOrDefault("rotateY"));
             Assert.Equal(0L, r.GetValueOrDefault("atan2"));
+            Assert.Equal("0,0,4096", r.GetValueOrDefault("outerProduct"));
             Assert.Equal(1L, r.GetValueOrDefault("end"));
         }
 

@@ -89,6 +89,9 @@ public class DojaNatives extends IApplication {
         a.setRotate(new Vector3D(0, 4096, 0), 1024);
         text("rotateY", xyz(a.transform(new Vector3D(4096, 0, 0))));
         report("atan2", com.nttdocomo.opt.ui.j3d.Math.atan2(0, 4096));
+        Vector3D x = new Vector3D(4096, 0, 0);
+        x.outerProduct(new Vector3D(0, 4096, 0));
+        text("outerProduct", xyz(x));
     }
 
     static String xyz(Vector3D v) {

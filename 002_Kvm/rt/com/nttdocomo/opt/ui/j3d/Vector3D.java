@@ -47,9 +47,9 @@ public class Vector3D {
     }
 
     private static void VecCross2(int[] r, int[] a, int[] b) {
-        r[0] = (b[1] * a[2] - b[2] * a[1]) / 4096;
-        r[1] = (b[2] * a[0] - b[0] * a[2]) / 4096;
-        r[2] = (b[0] * a[1] - b[1] * a[0]) / 4096;
+        r[0] = (a[1] * b[2] - a[2] * b[1]) / 4096;
+        r[1] = (a[2] * b[0] - a[0] * b[2]) / 4096;
+        r[2] = (a[0] * b[1] - a[1] * b[0]) / 4096;
     }
 
     private static int VecDot(int[] a, int[] b) {

@@ -82,9 +82,9 @@ namespace JavaCore.com.nttdocomo.opt.ui.j3d
 	     * @param vector2 3D vector vector 2
 	     */
 		public static void Cross(int[] answer, int[] vector1, int[] vector2) {
-			answer[0] = (vector2[1] * vector1[2] - vector2[2] * vector1[1]) / 0x1000;
-			answer[1] = (vector2[2] * vector1[0] - vector2[0] * vector1[2]) / 0x1000;
-			answer[2] = (vector2[0] * vector1[1] - vector2[1] * vector1[0]) / 0x1000;
+			answer[0] = (vector1[1] * vector2[2] - vector1[2] * vector2[1]) / 0x1000;
+			answer[1] = (vector1[2] * vector2[0] - vector1[0] * vector2[2]) / 0x1000;
+			answer[2] = (vector1[0] * vector2[1] - vector1[1] * vector2[0]) / 0x1000;
 		}
 	    /**
 	     * Find out the inside product of two 3D vectors
