@@ -145,7 +145,7 @@ namespace iAppli.Tests
         }
 
         [Fact]
-        public void CalendarGivesAZeroBasedMonthAndAFilledDate()
+        public void CalendarGivesAZeroBasedMonthAFilledDateAndTheTimeOfTheDateSet()
         {
             DateTime today = DateTime.Now;
             long now = DateTimeOffset.UtcNow.ToUnixTimeMilliseconds();
@@ -153,6 +153,7 @@ namespace iAppli.Tests
             Assert.Equal((long)today.Month - 1, r.GetValueOrDefault("month"));
             Assert.Equal((long)today.Year, r.GetValueOrDefault("year"));
             Assert.InRange((long)r.GetValueOrDefault("time", 0L), now - 1000, now + 60000);
+            Assert.Equal(new DateTimeOffset(2001, 3, 4, 5, 6, 7, 8, TimeSpan.FromHours(9)).ToUnixTimeMilliseconds(), r.GetValueOrDefault("set"));
             Assert.Equal(1L, r.GetValueOrDefault("end"));
         }
 

@@ -1,6 +1,7 @@
 import java.util.Calendar;
 import java.util.Date;
 import java.util.Hashtable;
+import java.util.TimeZone;
 
 // The java.lang and java.util natives, one group a run (the test says which), each result handed to the test.
 public class Natives implements Runnable {
@@ -119,5 +120,14 @@ public class Natives implements Runnable {
         report("month", c.get(Calendar.MONTH));
         report("year", c.get(Calendar.YEAR));
         report("time", d.getTime());
+        Calendar j = Calendar.getInstance(TimeZone.getTimeZone("JST"));
+        j.set(Calendar.YEAR, 2001);
+        j.set(Calendar.MONTH, Calendar.MARCH);
+        j.set(Calendar.DATE, 4);
+        j.set(Calendar.HOUR_OF_DAY, 5);
+        j.set(Calendar.MINUTE, 6);
+        j.set(Calendar.SECOND, 7);
+        j.set(Calendar.MILLISECOND, 8);
+        report("set", j.getTime().getTime());
     }
 }

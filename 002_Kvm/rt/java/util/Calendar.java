@@ -2,7 +2,7 @@ package java.util;
 
 import com.sun.cldc.util.j2me.CalendarImpl;
 
-/** Field [0] is the int[] of calendar fields (the VM's getTime native writes into it). */
+/** The VM's getTime native reads field [0], the int[] of calendar fields, in the time zone of field [4]. */
 public abstract class Calendar {
     protected int[] fields;
     protected boolean[] isSet;

@@ -17,11 +17,12 @@ namespace JavaCore.java.util
 				JavaObject o = env.DataStack.Pop() as JavaObject;
 				JavaObject d = new JavaObject(env.vm.getClass("java/util/Date"));
 				int[] dateI = o.fields[0].GetIntArray();
-				dateI[1] = DateTime.Now.Year;
-				dateI[2] = DateTime.Now.Month - 1;
-				dateI[5] = DateTime.Now.Day;
-				o.fields[0].SetIntArray(dateI);
-				d.fields[0].SetLong(DateTimeOffset.UtcNow.ToUnixTimeMilliseconds());
+				JavaObject zone = o.fields[4].GetObject() as JavaObject;
+				DateTime t = new DateTime(dateI[1], 1, 1, 0, 0, 0, DateTimeKind.Utc)
+					.AddMonths(dateI[2]).AddDays(dateI[5] - 1)
+					.AddHours(dateI[11]).AddMinutes(dateI[12])
+					.AddSeconds(dateI[13]).AddMilliseconds(dateI[14]);
+				d.fields[0].SetLong(new DateTimeOffset(t).ToUnixTimeMilliseconds() - zone.fields[1].GetInt());
 				env.DataStack.Push(d);
 			}
 		}
