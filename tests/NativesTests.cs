@@ -112,6 +112,7 @@ namespace iAppli.Tests
             Assert.Equal(71L, r.GetValueOrDefault("equals"));
             Assert.Equal((long)'h', r.GetValueOrDefault("charAt"));
             Assert.Equal(4007L, r.GetValueOrDefault("indexOf"));
+            Assert.Equal(6000L, r.GetValueOrDefault("indexOfString"));
             Assert.Equal("world|hello", r.GetValueOrDefault("substring"));
             Assert.Equal("heLLo worLd|hell0 w0rld", r.GetValueOrDefault("replace"));
             Assert.Equal(7L, r.GetValueOrDefault("intern"));

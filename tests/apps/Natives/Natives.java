@@ -66,6 +66,7 @@ public class Natives implements Runnable {
             + (padded.equals("AB") ? 64 : 0) + ("AB".equals(padded) ? 128 : 0));
         report("charAt", s.charAt(0));
         report("indexOf", 1000 * s.indexOf('o') + s.indexOf('o', 5));
+        report("indexOfString", 1000 * lit.indexOf(tail("xxworld", 2)) + lit.indexOf(b, 0));
         text("substring", s.substring(6).concat("|").concat(s.substring(0, 5)));
         text("replace", s.replace('l', 'L').concat("|").concat(b.replace('o', '0')));
         String i1 = b.intern();

@@ -275,7 +275,7 @@ namespace JavaCore.java.lang {
                 c = source.fields[2].GetInt();
 
                 char[] str_buffer = v;
-                char[] target = str.fields[0].GetCharArray();
+                char[] target = new string(str.fields[0].GetCharArray(), str.fields[1].GetInt(), str.fields[2].GetInt()).ToCharArray();
 
                 int max = o + (c - target.Length);
 
@@ -352,7 +352,7 @@ namespace JavaCore.java.lang {
                 c = source.fields[2].GetInt();
 
                 char[] str_buffer = v;
-                char[] target = str.fields[0].GetCharArray();
+                char[] target = new string(str.fields[0].GetCharArray(), str.fields[1].GetInt(), str.fields[2].GetInt()).ToCharArray();
 
                 int max = o + (c - target.Length);
 
