@@ -110,6 +110,7 @@ namespace iAppli.Tests
             var r = RunNatives(1);
             Assert.Equal(3L, r.GetValueOrDefault("hashCode"));
             Assert.Equal(71L, r.GetValueOrDefault("equals"));
+            Assert.Equal("nullok", r.GetValueOrDefault("append"));
             Assert.Equal((long)'h', r.GetValueOrDefault("charAt"));
             Assert.Equal(4007L, r.GetValueOrDefault("indexOf"));
             Assert.Equal(6000L, r.GetValueOrDefault("indexOfString"));

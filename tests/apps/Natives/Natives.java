@@ -64,6 +64,7 @@ public class Natives implements Runnable {
         report("equals", (s.equals(lit) ? 1 : 0) + (lit.equals(s) ? 2 : 0) + (b.equals(s) ? 4 : 0)
             + (s.equals("hello worle") ? 8 : 0) + (s.equals(new Object()) ? 16 : 0) + (s.equals(new int[1]) ? 32 : 0)
             + (padded.equals("AB") ? 64 : 0) + ("AB".equals(padded) ? 128 : 0));
+        text("append", new StringBuffer().append((String) null).append(tail("xxok", 2)).toString());
         report("charAt", s.charAt(0));
         report("indexOf", 1000 * s.indexOf('o') + s.indexOf('o', 5));
         report("indexOfString", 1000 * lit.indexOf(tail("xxworld", 2)) + lit.indexOf(b, 0));

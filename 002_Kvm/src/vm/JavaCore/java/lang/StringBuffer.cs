@@ -79,7 +79,7 @@ namespace JavaCore.java.lang
 			objDest = (JavaObject)env.DataStack.Pop();	// StringBuffer object
 
 			chars = objDest.fields[0].GetCharArray();	// char[]
-			ret   = arg.fields[0].GetCharArray();		// char[]
+			ret   = ( arg == null ) ? "null".ToCharArray() : new string( arg.fields[0].GetCharArray(), arg.fields[1].GetInt(), arg.fields[2].GetInt() ).ToCharArray();		// char[]
 			strIndex = objDest.fields[1].GetInt();      // StringIndex
 
 			{
