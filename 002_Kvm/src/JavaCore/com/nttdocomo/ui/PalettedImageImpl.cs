@@ -49,7 +49,7 @@ namespace JavaCore.com.nttdocomo.ui
 				int i = 1;                  
 				if (!env.vm.ImageResourceHash.TryGetValue(val, out i))
 				{
-					for (; env.vm.ImageResource2[i] != null; i++) ;
+					for (i = 1; env.vm.ImageResource2[i] != null; i++) ;
 					lock (env.vm.Graphics)
 						image = Image.CreateImage(env.vm.Graphics, i, bytes, val);          // &6 pallete画像
 					lock (env.vm.ImageResource2)
