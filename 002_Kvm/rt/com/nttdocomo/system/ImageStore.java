@@ -3,7 +3,7 @@ package com.nttdocomo.system;
 import com.nttdocomo.ui.MediaImage;
 
 /**
- * The handset's image store (natives in ext/kvm/Java/com/nttdocomo/system/ImageStore.cs, DoJa 4.1 and later;
+ * The handset's image store (natives in JavaCore/com/nttdocomo/system/ImageStore.cs, DoJa 4.1 and later;
  * the bodies below serve the versions before). Fields the natives write: [0] the image, [1] its id.
  */
 public final class ImageStore {

@@ -1,6 +1,6 @@
 package com.nttdocomo.ui;
 
-/** An Image in a VM image slot (natives in docodemo/Kvm/Kvm0.cs). */
+/** An Image in a VM image slot (natives in JavaCore/com/nttdocomo/ui/Kvm0.cs). */
 final class ImageImpl extends Image {
     ImageImpl(int handle) {
         this.handle = handle;

@@ -3,7 +3,7 @@ package com.nttdocomo.ui;
 import com.nttdocomo.io.ConnectionException;
 
 /**
- * A MediaImage (natives in docodemo/Kvm/KvmMediaImage.cs). Fields that the ImageStore natives read:
+ * A MediaImage (natives in JavaCore/com/nttdocomo/ui/KvmMediaImage.cs). Fields that the ImageStore natives read:
  * [4] the encoded data, [6] the image slot.
  */
 final class MediaImageImpl implements MediaImage {

@@ -2,7 +2,7 @@ package com.nttdocomo.ui;
 
 import com.nttdocomo.io.ConnectionException;
 
-/** A MediaSound in a VM sound slot (natives in docodemo/Kvm/KvmMediaSound.cs). */
+/** A MediaSound in a VM sound slot (natives in JavaCore/com/nttdocomo/ui/KvmMediaSound.cs). */
 final class MediaSoundImpl implements MediaSound {
     private String location;
     private int used;

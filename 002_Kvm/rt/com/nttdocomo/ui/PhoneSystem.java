@@ -1,6 +1,6 @@
 package com.nttdocomo.ui;
 
-/** The handset's devices (natives in Run.MOVA/vm/misc/PhoneSystemClass.cs). */
+/** The handset's devices (natives in JavaCore/com/nttdocomo/ui/PhoneSystem.cs). */
 public class PhoneSystem {
     public static final int DEV_BACKLIGHT = 0;
     public static final int DEV_VIBRATOR = 1;

@@ -4,7 +4,7 @@ import com.nttdocomo.util.TimeKeeper;
 
 /**
  * A timer whose expiry comes to its Canvas as processEvent(Display.TIMER_EXPIRED_EVENT, id).
- * start0 (ext/kvm/Java/com/nttdocomo/ui/ShortTimer.cs) runs a VM timer that posts the event
+ * start0 (JavaCore/com/nttdocomo/ui/ShortTimer.cs) runs a VM timer that posts the event
  * (7, slot, 1) every time ms; the event thread hands it to the ShortTimer in that EventHandler slot.
  */
 public final class ShortTimer implements TimeKeeper {

@@ -1,6 +1,6 @@
 package com.nttdocomo.util;
 
-/** The handset: calls and its properties (natives in ext/kvm/Java/com/nttdocomo/util/Phone.cs). */
+/** The handset: calls and its properties (natives in JavaCore/com/nttdocomo/util/Phone.cs). */
 public final class Phone {
     public static final int TERMINAL_ID = 0;
     public static final int USER_ID = 1;

@@ -4,7 +4,7 @@ import com.nttdocomo.ui.EventHandler;
 
 /**
  * A timer whose expiry comes to its TimerListener on the event thread. start0
- * (ext/kvm/Java/com/nttdocomo/util/Timer.cs) runs a VM timer that posts the event (7, slot, 0) every
+ * (JavaCore/com/nttdocomo/util/Timer.cs) runs a VM timer that posts the event (7, slot, 0) every
  * time ms; the event thread then calls run() of the Timer in that EventHandler slot.
  */
 public class Timer implements TimeKeeper, Runnable {

@@ -1,6 +1,6 @@
 package com.nttdocomo.opt.ui;
 
-/** The VM's pointing device natives (Kvm/JavaCore/com/calvovan/jnlp/kvm/PointingDeviceImpl.cs). */
+/** The VM's pointing device natives (JavaCore/com/nttdocomo/opt/ui/PointingDeviceImpl.cs). */
 final class PointingDeviceImpl {
     private PointingDeviceImpl() {
     }

@@ -10,9 +10,9 @@ import com.nttdocomo.io.HttpConnection;
 import com.sun.cldc.io.ConnectionBase;
 
 /**
- * "http:" through the VM's HTTP natives (cs/io/j2me/http/Protocol.cs). Those natives write and read this
- * object's fields by index: [31] the request method, [33] the host (or local folder), [34] the path,
- * [35] the port; the reserved ints put them there.
+ * "http:" through the VM's HTTP natives (JavaCore/com/nttdocomo/io/j2me/http/Protocol.cs). Those natives
+ * write and read this object's fields by index: [31] the request method, [33] the host (or local folder),
+ * [34] the path, [35] the port; the reserved ints put them there.
  */
 public class Protocol extends ConnectionBase implements HttpConnection {
     private String url;

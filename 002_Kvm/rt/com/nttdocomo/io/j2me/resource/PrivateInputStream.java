@@ -4,7 +4,10 @@ import java.io.IOException;
 import java.io.InputStream;
 import javax.microedition.io.ConnectionNotFoundException;
 
-/** An entry of the application jar, read through the natives of cs/io/j2me/resource/PrivateInputStream.cs. */
+/**
+ * An entry of the application jar, read through the natives of
+ * JavaCore/com/nttdocomo/io/j2me/resource/PrivateInputStream.cs.
+ */
 public class PrivateInputStream extends InputStream {
     private Object stream;
 
