@@ -1,5 +1,5 @@
 namespace iAppli {
-	// TalkStack11 and TalkStack17: their texts are not in the first commit; each is a table with no entries.
+	// TalkStack11 and TalkStack17: their texts are missing; each is a table with no entries.
 	internal partial class AppMain {
 		public static char[] TalkStack11(int hash) {
 			char[] m = null;
