@@ -6,7 +6,7 @@ using Xunit;
 
 namespace iAppli.Tests
 {
-    // The interpreter and class-loader rules (issue 10), read from the Interp i-appli (tests/apps/Interp), which
+    // The interpreter and class-loader rules, read from the Interp i-appli (tests/apps/Interp), which
     // hands every result to Interp.report(String rule, int value), in order per rule.
     public class InterpreterTests
     {

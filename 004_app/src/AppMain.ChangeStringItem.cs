@@ -4,16 +4,11 @@ using Sce.PlayStation.Core.Graphics;
 namespace iAppli {
     internal partial class AppMain {
         private sealed partial class ChangeStringItem : JavaCore.Method {
-            public ChangeStringItem() : base((ushort)1) {
-                AppMain.ChangeStringItem method = this;
-                AppMain.ChangeStringItem target = this;
-                int size = 4;
-                ushort parameterSize = (ushort)size;
-                target.parameters_real_size = (ushort)size;
-                method.parameters_size = parameterSize;
+            public ChangeStringItem() : base(1) {
+                parameters_real_size = parameters_size = 4;
             }
 
-            // The item table is not in the first commit: ChangeString's table holds the names
+            // The item table is missing: ChangeString's table holds the names
             public override void Execute(JavaCore.Environment env) {
                 new AppMain.ChangeString().Execute(env);
             }

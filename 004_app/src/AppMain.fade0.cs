@@ -6,14 +6,9 @@ namespace iAppli
 	{
 		private sealed class fade0 : JavaCore.Method
 		{
-			public fade0() : base((ushort)1)
+			public fade0() : base(1)
 			{
-				fade0 method = this;
-				fade0 target = this;
-				int count = 1;
-				ushort size = (ushort)count;
-				target.parameters_real_size = (ushort)count;
-				method.parameters_size = size;
+				parameters_real_size = parameters_size = 1;
 			}
 
 			public override void Execute(JavaCore.Environment env)

@@ -1,4 +1,4 @@
-// Runs the interpreter and class-loader paths of issue 10 and hands every result to the test through report().
+// Runs the interpreter and class-loader paths and hands every result to the test through report().
 public class Interp {
     static native void report(String rule, int value);
 
