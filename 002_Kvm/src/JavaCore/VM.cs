@@ -1082,7 +1082,7 @@ namespace JavaCore
 
         private void CreateJavaLangObject()
         {
-            int access_flags = 62;
+            int constant_count = 62;
             JavaClass jc;
             Method[] methods = new Method[10]
             {
@@ -1110,7 +1110,7 @@ namespace JavaCore
                 "wait(JI)V",
                 "wait()V"
             };
-            jc = new JavaClass(null, access_flags, methods, method_names,
+            jc = new JavaClass(null, constant_count, methods, method_names,
                 new CastValue[0],
                 new string[0],
                 new string[0],
@@ -1250,7 +1250,7 @@ namespace JavaCore
 
         private void CreateJavaLangString()
         {
-            int access_flags = 183;
+            int constant_count = 183;
             JavaClass jc2;
             Method[] methods = new Method[54]
             {
@@ -1366,8 +1366,8 @@ namespace JavaCore
                  "valueOf(D)Ljava/lang/String;",
                  "intern()Ljava/lang/String;"
             };
-            CastValue[] constants = new CastValue[0];
-            string[] interfaces = new string[0];
+            CastValue[] static_fields = new CastValue[0];
+            string[] static_field_names = new string[0];
             string[] fields = new string[6]
             {
                  "value",
@@ -1377,7 +1377,7 @@ namespace JavaCore
                  "count",
                  "I"
             };
-            jc2 = new JavaClass(null, access_flags, methods, method_names, constants, interfaces, fields, "java/lang/Object", "java/lang/String");
+            jc2 = new JavaClass(null, constant_count, methods, method_names, static_fields, static_field_names, fields, "java/lang/Object", "java/lang/String");
             jc2.interfaces = new string[0];
             jc2.methods[0].access_flags = 1;
             jc2.methods[0].className = "java/lang/String";
@@ -2048,7 +2048,7 @@ namespace JavaCore
         private void CreateJavaLangThrowable()
         {
             JavaClass superClass = this.getClass("java/lang/Object");
-            int access_flags = 29;
+            int constant_count = 29;
             JavaClass jc;
             Method[] methods = new Method[14]
             {
@@ -2084,8 +2084,8 @@ namespace JavaCore
                 "printStackTrace()V",
                 "printStackTrace0(Ljava/lang/Object;)V"
             };
-            CastValue[] constants = new CastValue[0];
-            string[] interfaces = new string[0];
+            CastValue[] static_fields = new CastValue[0];
+            string[] static_field_names = new string[0];
             string[] fields = new string[4]
             {
                 "detailMessage",
@@ -2093,7 +2093,7 @@ namespace JavaCore
                 "backtrace",
                 "Ljava/lang/Object;"
             };
-            jc = new JavaClass(superClass, access_flags, methods, method_names, constants, interfaces, fields, "java/lang/Object", "java/lang/Throwable");
+            jc = new JavaClass(superClass, constant_count, methods, method_names, static_fields, static_field_names, fields, "java/lang/Object", "java/lang/Throwable");
             jc.interfaces = new string[0];
             jc.methods[0].access_flags = 1;
             jc.methods[0].className = "java/lang/Throwable";
@@ -2257,7 +2257,7 @@ namespace JavaCore
         private void CreateJavaLangException()
         {
             JavaClass superClass = this.getClass("java/lang/Throwable");
-            int access_flags = 12;
+            int constant_count = 12;
             JavaClass jc;
             Method[] methods = new Method[14]
             {
@@ -2293,8 +2293,8 @@ namespace JavaCore
                 "printStackTrace()V",
                 "printStackTrace0(Ljava/lang/Object;)V"
             };
-            CastValue[] constants = new CastValue[0];
-            string[] interfaces = new string[0];
+            CastValue[] static_fields = new CastValue[0];
+            string[] static_field_names = new string[0];
             string[] fields = new string[4]
             {
                 "detailMessage",
@@ -2302,7 +2302,7 @@ namespace JavaCore
                 "backtrace",
                 "Ljava/lang/Object;"
             };
-            jc = new JavaClass(superClass, access_flags, methods, method_names, constants, interfaces, fields, "java/lang/Throwable", "java/lang/Exception");
+            jc = new JavaClass(superClass, constant_count, methods, method_names, static_fields, static_field_names, fields, "java/lang/Throwable", "java/lang/Exception");
             jc.interfaces = new string[0];
             jc.methods[0].access_flags = 1;
             jc.methods[0].className = "java/lang/Exception";

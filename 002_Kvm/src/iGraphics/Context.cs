@@ -471,7 +471,7 @@ namespace iGraphics
         {
         }
 
-        public void renderPrimitivesT(int eid, int type, int[] vertices, int[] colors, int offset, int count, int length)
+        public void renderPrimitivesT(int eid, int type, int[] vertices, int[] texCoords, int offset, int count, int length)
         {
         }
 

@@ -169,9 +169,9 @@ namespace JavaCore.java.lang {
             {
                 JavaObject StrObject   = env.DataStack.Pop() as JavaObject;
                 JavaObject StrObject2  = env.DataStack.Pop() as JavaObject;
-                int        offset2     = StrObject2.fields[2].GetInt();
-                int        offset      = StrObject.fields[2].GetInt();
-                int        Len         = global::System.Math.Min(offset2, offset);
+                int        count2      = StrObject2.fields[2].GetInt();
+                int        count       = StrObject.fields[2].GetInt();
+                int        Len         = global::System.Math.Min(count2, count);
                 char[]     StrData2    = StrObject2.fields[0].GetCharArray();
                 char[]     StrData     = StrObject.fields[0].GetCharArray();
                 int        StrOfs2     = StrObject2.fields[1].GetInt();
@@ -186,7 +186,7 @@ namespace JavaCore.java.lang {
                         return;
                     }
                 }
-                env.DataStack.Push(offset2-offset);
+                env.DataStack.Push(count2-count);
             }
         }
 

@@ -578,22 +578,22 @@ namespace JavaCore.com.nttdocomo.ui
 					}
 					else
 					{
-						int notfound=0;
+						int found=0;
 						for(int i=0;i<buf.Length;i++)
 						{
 							if (env.vm.ImageResourceHash.TryGetValue(((int)buf[i]).ToString("x"), out id))
 							{
-								notfound++;
+								found++;
 							}
 							else if(buf[i]<(char)0x20)
 							{
-								notfound++;
+								found++;
 							}
 						}
-						if(notfound==buf.Length)
+						if(found==buf.Length)
 						{
 							env.vm.CheckContext(ctx, env.ID);
-							notfound=0;
+							found=0;
 							for (int i = 0; i < buf.Length; i++)
 							{
 								int id2;
@@ -644,18 +644,18 @@ namespace JavaCore.com.nttdocomo.ui
 					}
 					else
 					{
-						int notfound=0;
+						int found=0;
 						for(int i=0;i<buf.Length;i++)
 						{
 							if (env.vm.ImageResourceHash.TryGetValue(((int)buf[i]).ToString("x"), out id))
 							{
-								notfound++;
+								found++;
 							}
 						}
-						if(notfound==buf.Length)
+						if(found==buf.Length)
 						{
 							env.vm.CheckContext(ctx, env.ID);
-							notfound=0;
+							found=0;
 							for (int i = 0; i < buf.Length; i++)
 							{
 								int id2;
@@ -1349,11 +1349,11 @@ namespace JavaCore.com.nttdocomo.ui
 				}
 				if ((attr & 3072) != 0)
 				{
-					// Texture
+					// Color
 				}
 				else if ((attr & 12288) != 0)
 				{
-					// Color
+					// Texture
 					if ((attr & 768) != 0)
 					{
 						// Normal

@@ -32,8 +32,8 @@ namespace JavaCore.com.nttdocomo.ui
             public override void Execute(Environment env)
             {
                 env.vm.GC();
-                int length = env.DataStack.PopInt() & 0x00FFFFFF; // #am# int    length
-                int offset = env.DataStack.PopInt();              // #am# int    offset
+                int color = env.DataStack.PopInt() & 0x00FFFFFF;  // #am# int    color
+                int height = env.DataStack.PopInt();              // #am# int    height
                 int width = env.DataStack.PopInt();               // #am# int    width
 
                 int i;
@@ -41,7 +41,7 @@ namespace JavaCore.com.nttdocomo.ui
                 iGraphics.Image img;
                 lock (env.vm.Graphics)
                 {
-                    img = iGraphics.Image.CreateImage(env.vm.Graphics, i, width, offset, length, null);
+                    img = iGraphics.Image.CreateImage(env.vm.Graphics, i, width, height, color, null);
                 }
                 lock (env.vm.ImageResource2)
                 {

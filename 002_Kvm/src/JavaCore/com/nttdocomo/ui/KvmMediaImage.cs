@@ -45,23 +45,23 @@ namespace JavaCore.com.nttdocomo.ui
 				iGraphics.Image.CleanGifImage (imageData);
 				iGraphics.Image iimg;
 				var ckey = CreateHashCode (imageData);
-				int imgCount = 1;
-				if (!env.vm.ImageResourceHash.TryGetValue (ckey, out imgCount)) {
-					for (imgCount = 1; env.vm.ImageResource2[imgCount] != null; ++imgCount) ;
+				int imageId = 1;
+				if (!env.vm.ImageResourceHash.TryGetValue (ckey, out imageId)) {
+					for (imageId = 1; env.vm.ImageResource2[imageId] != null; ++imageId) ;
 					lock (env.vm.Graphics) {
-						iimg = iGraphics.Image.CreateImage (env.vm.Graphics, imgCount, imageData, ckey);
+						iimg = iGraphics.Image.CreateImage (env.vm.Graphics, imageId, imageData, ckey);
 					}
 					lock (env.vm.ImageResource2) {
-						env.vm.ImageResource2[imgCount] = iimg;
+						env.vm.ImageResource2[imageId] = iimg;
 					}
 					lock (env.vm.ImageResourceHash) {
-						env.vm.ImageResourceHash.Add (ckey, imgCount);
+						env.vm.ImageResourceHash.Add (ckey, imageId);
 					}
 					lock (((System.Collections.ICollection)env.vm.ImageUnAtlas).SyncRoot) {
 						env.vm.ImageUnAtlas.Enqueue (iimg);
 					}
 				}
-				env.DataStack.Push (imgCount);   // #am# return data
+				env.DataStack.Push (imageId);   // #am# return data
 			}
 			public static string CreateHashCode (byte[] bytes)//データからハッシュ値を作成
 			{

@@ -55,23 +55,23 @@ namespace JavaCore.com.nttdocomo.ui
 
 
                 Sound snd;
-                int soundResourceCount = 0;
+                int soundId = 0;
                 lock (env.vm.SoundResource2)
                 {
-                    for (; env.vm.SoundResource2[soundResourceCount] != null; ++soundResourceCount) ;
+                    for (; env.vm.SoundResource2[soundId] != null; ++soundId) ;
                 }
-                snd = audio.Sound.CreateSound (soundResourceCount, soundData, offset, soundData.Length - offset, env.vm.RunAppJam.CurrentDir);
+                snd = audio.Sound.CreateSound (soundId, soundData, offset, soundData.Length - offset, env.vm.RunAppJam.CurrentDir);
                 lock (env.vm.SoundResource2)
                 {
-                    env.vm.SoundResource2[soundResourceCount] = snd;
+                    env.vm.SoundResource2[soundId] = snd;
                     ++env.vm.SoundResource2Count;
-                    if (env.vm.SoundResource2Max <= soundResourceCount)
+                    if (env.vm.SoundResource2Max <= soundId)
                     {
-                        env.vm.SoundResource2Max = soundResourceCount + 1;
+                        env.vm.SoundResource2Max = soundId + 1;
                     }
                 }
 
-                env.DataStack.Push(soundResourceCount);
+                env.DataStack.Push(soundId);
             }
         }
 

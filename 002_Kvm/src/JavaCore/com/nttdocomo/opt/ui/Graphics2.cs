@@ -14,12 +14,12 @@ namespace JavaCore.com.nttdocomo.opt.ui
 				parameters_real_size = parameters_size = 5;
 			}
 			public override void Execute(Environment env) {
-		        int y2 = env.DataStack.PopInt();
-		        int x2 = env.DataStack.PopInt();
-		        int y1 = env.DataStack.PopInt();
-		        int x1 = env.DataStack.PopInt();
+		        int dst = env.DataStack.PopInt();
+		        int src = env.DataStack.PopInt();
+		        int mode = env.DataStack.PopInt();
+		        int handle = env.DataStack.PopInt();
 				env.DataStack.Pop();
-				env.vm.Graphics.setRenderMode(env.ID, y1, x2, y2);
+				env.vm.Graphics.setRenderMode(env.ID, mode, src, dst);
 			}
 		}
 		private class drawNthImage0 : Method{
