@@ -232,7 +232,7 @@ namespace iAppli
 
             // メインループ開始、戻ってこない
             m_flowNo = 0;
-            int flow = 1, next = 6;
+            int flow = AppModuleBase.kInit, next = AppModuleBase.kVmRun;
             while (true)
             {
                 // イベント監視
@@ -247,7 +247,7 @@ namespace iAppli
 
                 if (next != AppModuleBase.kVmRun)
                 {
-                    if (next == 0)
+                    if (next == AppModuleBase.kNone)
                     {
                         if (m_vm != null)
                         {

@@ -25,7 +25,7 @@ namespace iAppli {
             if (m_app.Threads.IsAlive(m_ctxNo) == 0) {
                 m_app.UpdateApplicationCatalog();
                 m_ctxNo = 0;
-                no = 3;
+                no = kTitle;
                 m_app.DisableWait();
             }
             return no;

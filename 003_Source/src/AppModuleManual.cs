@@ -135,7 +135,7 @@ namespace iAppli
 			m_aright.Calc (touchs, m_app.ScreenWidth, m_app.ScreenHeight);
 
 			if (m_back.IsSelect ()) {
-				no = 3;
+				no = kTitle;
 			} else if (m_aleft.IsSelect ()) {
 				m_page--;
 				if (m_page < 0) {
@@ -169,14 +169,14 @@ namespace iAppli
 									  AnalogTrigger.LeftUp)) != 0) {
 					m_backSelect = true;
 				} else if ((pad.ButtonsUp & GamePadButtons.Cross) != 0) {
-					no = 3;
+					no = kTitle;
 				}
 			}
 
 			if (m_backSelect) {
 				m_back.SetCursor (true);
 				if ((pad.ButtonsUp & GamePadButtons.Circle) != 0) {
-					no = 3;
+					no = kTitle;
 				}
 			}
 

@@ -178,7 +178,7 @@ namespace iAppli
 			}
 			if (reto == 0)  {
 				// ↑
-				if ((pad.ButtonsDown & GamePadButtons.Up) != 0 || (analogTrigger & 8) != 0) {
+				if ((pad.ButtonsDown & GamePadButtons.Up) != 0 || (analogTrigger & kAnalogLeftU) != 0) {
 					if (m_selectEnable == false) {
 						m_selectEnable = true;
 					} else {
@@ -187,7 +187,7 @@ namespace iAppli
 					}			
 				}
 				// ↓
-				else if ((pad.ButtonsDown & GamePadButtons.Down) != 0 || (analogTrigger & 4) != 0) {
+				else if ((pad.ButtonsDown & GamePadButtons.Down) != 0 || (analogTrigger & kAnalogLeftD) != 0) {
 					if (m_selectEnable == false) {
 						m_selectEnable = true;
 					} else {
@@ -197,7 +197,7 @@ namespace iAppli
 				}
 				// ←
 				else {
-					if ((pad.ButtonsDown & GamePadButtons.Left) != 0 || (analogTrigger & 2) != 0) {
+					if ((pad.ButtonsDown & GamePadButtons.Left) != 0 || (analogTrigger & kAnalogLeftL) != 0) {
 						if (m_selectEnable == false) {
 							m_selectEnable = true;
 						} else {
@@ -214,7 +214,7 @@ namespace iAppli
 						}
 					}
 					// →
-					else if ((pad.ButtonsDown & GamePadButtons.Right) != 0 || (analogTrigger & 1) != 0) {
+					else if ((pad.ButtonsDown & GamePadButtons.Right) != 0 || (analogTrigger & kAnalogLeftR) != 0) {
 						if (m_selectEnable == false) {
 							m_selectEnable = true;
 						} else {
@@ -233,10 +233,10 @@ namespace iAppli
 					// SELECT or BACK
 					else {
 						if ((pad.ButtonsUp & GamePadButtons.Cross) != 0) {
-							no = 3;
+							no = kTitle;
 						} else if ((pad.ButtonsUp & GamePadButtons.Circle) != 0) {
 							if (m_selectLine == 2) {
-								no = 3;
+								no = kTitle;
 							} else if (m_selectEnable == false) {
 								m_selectEnable = true;
 							}
@@ -283,7 +283,7 @@ namespace iAppli
 					}
 				}
 				// BACKボタン
-				if (m_captions[2].IsSelect()) no = 3;
+				if (m_captions[2].IsSelect()) no = kTitle;
 			}
 			if (m_selectEnable) {
 				m_captions[m_selectLine].SetCursor(true);

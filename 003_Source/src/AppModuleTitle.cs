@@ -477,17 +477,17 @@ namespace iAppli
 			if (index < m_jar_len) {
 				for (int k = 0; k <= index; k++) if (m_app.Jams [k].CurrentDir.IndexOf ("zzz") >= 0) index++;
 				m_app.AppIndex = index;
-				next = 6;
+				next = kVmRun;
 			} else {
 				switch (index - m_jar_len) {
 					case 0:
-						next = 5;
+						next = kOption;
 						break;
 					case 1:
-						next = 4;
+						next = kManual;
 						break;
 					case 2:
-						next = 2;
+						next = kSelect;
 						break;
 				}
 			}

@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using Sce.PlayStation.Core;
 using Sce.PlayStation.Core.Graphics;
 using Sce.PlayStation.Core.Input;
+using JavaCore;
 
 namespace iAppli
 {
@@ -369,7 +370,7 @@ namespace iAppli
 					
                     m_app.Jams[m_app.AppIndex].WriteSp();
 					
-					no = 0;
+					no = kNone;
             		m_init = false;
 				}
 				else
@@ -438,7 +439,7 @@ namespace iAppli
 			}
 			
 			//Pause Buttons
-			if(no==6)
+			if(no==kVmRun)
 			{
 				if((m_pause&1)!=0)
 				{
@@ -659,27 +660,27 @@ namespace iAppli
 					{
 						switch(m_dirPrev)
 						{
-						case 1:m_vm.vm.AddEvent(1, 1, 0);break;
-						case 2:m_vm.vm.AddEvent(1, 2, 0);break;
-						case 3:m_vm.vm.AddEvent(1, 3, 0);break;
-						case 4:m_vm.vm.AddEvent(1, 4, 0);break;
-						case 5:m_vm.vm.AddEvent(1, 5, 0);break;
-						case 6:m_vm.vm.AddEvent(1, 6, 0);break;
-						case 7:m_vm.vm.AddEvent(1, 7, 0);break;
-						case 8:m_vm.vm.AddEvent(1, 8, 0);break;
-						case 9:m_vm.vm.AddEvent(1, 9, 0);break;
+						case 1:m_vm.vm.AddEvent(VM.kEventKeyReleased, VM.kKey1, 0);break;
+						case 2:m_vm.vm.AddEvent(VM.kEventKeyReleased, VM.kKey2, 0);break;
+						case 3:m_vm.vm.AddEvent(VM.kEventKeyReleased, VM.kKey3, 0);break;
+						case 4:m_vm.vm.AddEvent(VM.kEventKeyReleased, VM.kKey4, 0);break;
+						case 5:m_vm.vm.AddEvent(VM.kEventKeyReleased, VM.kKey5, 0);break;
+						case 6:m_vm.vm.AddEvent(VM.kEventKeyReleased, VM.kKey6, 0);break;
+						case 7:m_vm.vm.AddEvent(VM.kEventKeyReleased, VM.kKey7, 0);break;
+						case 8:m_vm.vm.AddEvent(VM.kEventKeyReleased, VM.kKey8, 0);break;
+						case 9:m_vm.vm.AddEvent(VM.kEventKeyReleased, VM.kKey9, 0);break;
 						}
 						switch(m_dirNow)
 						{
-						case 1:m_vm.vm.AddEvent(0, 1, 0);break;
-						case 2:m_vm.vm.AddEvent(0, 2, 0);break;
-						case 3:m_vm.vm.AddEvent(0, 3, 0);break;
-						case 4:m_vm.vm.AddEvent(0, 4, 0);break;
-						case 5:m_vm.vm.AddEvent(0, 5, 0);break;
-						case 6:m_vm.vm.AddEvent(0, 6, 0);break;
-						case 7:m_vm.vm.AddEvent(0, 7, 0);break;
-						case 8:m_vm.vm.AddEvent(0, 8, 0);break;
-						case 9:m_vm.vm.AddEvent(0, 9, 0);break;
+						case 1:m_vm.vm.AddEvent(VM.kEventKeyPressed, VM.kKey1, 0);break;
+						case 2:m_vm.vm.AddEvent(VM.kEventKeyPressed, VM.kKey2, 0);break;
+						case 3:m_vm.vm.AddEvent(VM.kEventKeyPressed, VM.kKey3, 0);break;
+						case 4:m_vm.vm.AddEvent(VM.kEventKeyPressed, VM.kKey4, 0);break;
+						case 5:m_vm.vm.AddEvent(VM.kEventKeyPressed, VM.kKey5, 0);break;
+						case 6:m_vm.vm.AddEvent(VM.kEventKeyPressed, VM.kKey6, 0);break;
+						case 7:m_vm.vm.AddEvent(VM.kEventKeyPressed, VM.kKey7, 0);break;
+						case 8:m_vm.vm.AddEvent(VM.kEventKeyPressed, VM.kKey8, 0);break;
+						case 9:m_vm.vm.AddEvent(VM.kEventKeyPressed, VM.kKey9, 0);break;
 						}
 					}
 				}
@@ -759,8 +760,8 @@ namespace iAppli
 					}
 					if(m_dirNowR!=m_dirPrevR)
 					{
-						if(m_dirPrevR!=0&&m_analogPad[m_dirPrevR]!=0) m_vm.vm.AddEvent(1,m_analogPad[m_dirPrevR],0);
-						if(m_dirNowR!=0&&m_analogPad[m_dirNowR]!=0) m_vm.vm.AddEvent(0,m_analogPad[m_dirNowR],0);
+						if(m_dirPrevR!=0&&m_analogPad[m_dirPrevR]!=0) m_vm.vm.AddEvent(VM.kEventKeyReleased, m_analogPad[m_dirPrevR],0);
+						if(m_dirNowR!=0&&m_analogPad[m_dirNowR]!=0) m_vm.vm.AddEvent(VM.kEventKeyPressed, m_analogPad[m_dirNowR],0);
 					}
 					
 					//Left
@@ -771,33 +772,33 @@ namespace iAppli
 						if((m_analogNow&0x0002)!=0)
 						{
 							m_dirNowL |= 1;
-							m_vm.vm.AddEvent(0,m_analogPad[3],0);
+							m_vm.vm.AddEvent(VM.kEventKeyPressed, m_analogPad[3],0);
 						}
 						if((m_analogNow&0x0001)!=0)
 						{
 							m_dirNowL |= 2;
-							m_vm.vm.AddEvent(0,m_analogPad[4],0);
+							m_vm.vm.AddEvent(VM.kEventKeyPressed, m_analogPad[4],0);
 						}
 						if((m_analogNow&0x0008)!=0)
 						{
 							m_dirNowL |= 4;
-							m_vm.vm.AddEvent(0,m_analogPad[1],0);
+							m_vm.vm.AddEvent(VM.kEventKeyPressed, m_analogPad[1],0);
 						}
 						if((m_analogNow&0x0004)!=0)
 						{
 							m_dirNowL |= 8;
-							m_vm.vm.AddEvent(0,m_analogPad[6],0);
+							m_vm.vm.AddEvent(VM.kEventKeyPressed, m_analogPad[6],0);
 						}
 						if(m_dirNowL!=m_dirPrevL)
 						{
 							if((m_dirPrevL&1)!=0&&(m_dirNowL&1)==0)
-								m_vm.vm.AddEvent(1,m_analogPad[3],0);
+								m_vm.vm.AddEvent(VM.kEventKeyReleased, m_analogPad[3],0);
 							if((m_dirPrevL&2)!=0&&(m_dirNowL&2)==0)
-								m_vm.vm.AddEvent(1,m_analogPad[4],0);
+								m_vm.vm.AddEvent(VM.kEventKeyReleased, m_analogPad[4],0);
 							if((m_dirPrevL&4)!=0&&(m_dirNowL&4)==0)
-								m_vm.vm.AddEvent(1,m_analogPad[1],0);
+								m_vm.vm.AddEvent(VM.kEventKeyReleased, m_analogPad[1],0);
 							if((m_dirPrevL&8)!=0&&(m_dirNowL&8)==0)
-								m_vm.vm.AddEvent(1,m_analogPad[6],0);
+								m_vm.vm.AddEvent(VM.kEventKeyReleased, m_analogPad[6],0);
 						}
 					}
 					else
@@ -837,9 +838,9 @@ namespace iAppli
 						if(m_dirNowL!=m_dirPrevL)
 						{
 							if(m_dirPrevL!=0&&m_analogPad[m_dirPrevL&15]!=0)
-								m_vm.vm.AddEvent(1,m_analogPad[m_dirPrevL&15],0);
+								m_vm.vm.AddEvent(VM.kEventKeyReleased, m_analogPad[m_dirPrevL&15],0);
 							if(m_dirNowL!=0&&m_analogPad[m_dirNowL&15]!=0)
-								m_vm.vm.AddEvent(0,m_analogPad[m_dirNowL&15],0);
+								m_vm.vm.AddEvent(VM.kEventKeyPressed, m_analogPad[m_dirNowL&15],0);
 						}
 					}
 				}
@@ -858,7 +859,7 @@ namespace iAppli
 					{
 						if((i&(int)m_pad[k].pad)!=0)
 						{
-							m_vm.vm.AddEvent(1, m_pad[k].key, 0);
+							m_vm.vm.AddEvent(VM.kEventKeyReleased, m_pad[k].key, 0);
 						}
 					}
 					i = m_btnNow & ~m_btnPrev;
@@ -870,7 +871,7 @@ namespace iAppli
 					{
 						if((i&(int)m_pad[k].pad)!=0)
 						{
-							m_vm.vm.AddEvent(0, m_pad[k].key, 0);
+							m_vm.vm.AddEvent(VM.kEventKeyPressed, m_pad[k].key, 0);
 						}
 					}
 				}
@@ -880,14 +881,14 @@ namespace iAppli
 				{
 					if((mobilePad.Release&kMobileBtn[k].pad)!=0)
 					{
-						m_vm.vm.AddEvent(1, kMobileBtn[k].key, 0);
+						m_vm.vm.AddEvent(VM.kEventKeyReleased, kMobileBtn[k].key, 0);
 					}
 				}
 				for(k=0;k<kMobileBtn.Length;k++)
 				{
 					if((mobilePad.Trigger&kMobileBtn[k].pad)!=0)
 					{
-						m_vm.vm.AddEvent(0, kMobileBtn[k].key, 0);
+						m_vm.vm.AddEvent(VM.kEventKeyPressed, kMobileBtn[k].key, 0);
 					}
 				}
             }
@@ -898,14 +899,14 @@ namespace iAppli
 				{
 					if((mobilePad.Release&kMobileBtn[k].pad)!=0)
 					{
-						m_vm.vm.AddEvent(1, kMobileBtn[k].key, 0);
+						m_vm.vm.AddEvent(VM.kEventKeyReleased, kMobileBtn[k].key, 0);
 					}
 				}
 				for(k=0;k<kMobileBtn.Length;k++)
 				{
 					if((mobilePad.Trigger&kMobileBtn[k].pad)!=0)
 					{
-						m_vm.vm.AddEvent(0, kMobileBtn[k].key, 0);
+						m_vm.vm.AddEvent(VM.kEventKeyPressed, kMobileBtn[k].key, 0);
 					}
 				}
             }
@@ -1008,7 +1009,7 @@ namespace iAppli
 
 		private int GetNextModule(int index)
 		{
-			int next = 6;
+			int next = kVmRun;
 			switch(index)
 			{
 				case 0://Title
@@ -1016,10 +1017,10 @@ namespace iAppli
 					m_vm.vm.Exit(true);
 					break;
 				case 1://Manual
-					next = 4;
+					next = kManual;
 					break;
 				case 2://Option
-					next = 5;
+					next = kOption;
 					break;
 				case 3://Close
 					m_pause&=~1;
