@@ -304,36 +304,36 @@ namespace iAppli
 		}
 		
 		private static MobileInput[] kMobileBtnTable = {
-            new MobileInput(1<<0,21),
-            new MobileInput(1<<1,24),
-            new MobileInput(1<<2,22),
-            new MobileInput(1<<3,17),
-            new MobileInput(1<<4,16),
-            new MobileInput(1<<5,20),
-            new MobileInput(1<<6,18),
-            new MobileInput(1<<7,19),
+            new MobileInput(MobilePad.kKeySoft1, VM.kKeySoft1),
+            new MobileInput(MobilePad.kKeyIapp, VM.kKeyIapp),
+            new MobileInput(MobilePad.kKeySoft2, VM.kKeySoft2),
+            new MobileInput(MobilePad.kKeyUp, VM.kKeyUp),
+            new MobileInput(MobilePad.kKeyLeft, VM.kKeyLeft),
+            new MobileInput(MobilePad.kKeySelect, VM.kKeySelect),
+            new MobileInput(MobilePad.kKeyRight, VM.kKeyRight),
+            new MobileInput(MobilePad.kKeyDown, VM.kKeyDown),
             
-            new MobileInput(1<<8,1),
-            new MobileInput(1<<9,2),
-            new MobileInput(1<<10,3),
-            new MobileInput(1<<11,4),
-            new MobileInput(1<<12,5),
-            new MobileInput(1<<13,6),
-            new MobileInput(1<<14,7),
-            new MobileInput(1<<15,8),
-            new MobileInput(1<<16,9),
-            new MobileInput(1<<17,10),
-            new MobileInput(1<<18,0),
-            new MobileInput(1<<19,11),
+            new MobileInput(MobilePad.kKey1, VM.kKey1),
+            new MobileInput(MobilePad.kKey2, VM.kKey2),
+            new MobileInput(MobilePad.kKey3, VM.kKey3),
+            new MobileInput(MobilePad.kKey4, VM.kKey4),
+            new MobileInput(MobilePad.kKey5, VM.kKey5),
+            new MobileInput(MobilePad.kKey6, VM.kKey6),
+            new MobileInput(MobilePad.kKey7, VM.kKey7),
+            new MobileInput(MobilePad.kKey8, VM.kKey8),
+            new MobileInput(MobilePad.kKey9, VM.kKey9),
+            new MobileInput(MobilePad.kKeyAsterisk, VM.kKeyAsterisk),
+            new MobileInput(MobilePad.kKey0, VM.kKey0),
+            new MobileInput(MobilePad.kKeyPound, VM.kKeyPound),
             
-            new MobileInput(1<<20,25),
-            new MobileInput(1<<21,26),
-            new MobileInput(1<<22,27),
-            new MobileInput(1<<23,28),
-            new MobileInput(1<<24,32),
-            new MobileInput(1<<25,29),
-            new MobileInput(1<<26,30),
-            new MobileInput(1<<27,31),
+            new MobileInput(MobilePad.kKeyMail, VM.kKeyMail),
+            new MobileInput(MobilePad.kKeyVoice, VM.kKeyVoice),
+            new MobileInput(MobilePad.kKeyBook, VM.kKeyBook),
+            new MobileInput(MobilePad.kKeyCall, VM.kKeyCall),
+            new MobileInput(MobilePad.kKeyClear, VM.kKeyClear),
+            new MobileInput(MobilePad.kKeyExit, VM.kKeyExit),
+            new MobileInput(MobilePad.kKeyManner, VM.kKeyManner),
+            new MobileInput(MobilePad.kKeyMemo, VM.kKeyMemo),
 		};
 		private class MobileInput {
 			public int pad,key;
@@ -691,70 +691,70 @@ namespace iAppli
 					m_analogNow = 0;
 					if(pad.AnalogLeftX>kAnalog)
 					{
-						m_analogNow|=0x01;
+						m_analogNow|=kAnalogLeftR;
 					}
 					else if(pad.AnalogLeftX<-kAnalog)
 					{
-						m_analogNow|=0x02;
+						m_analogNow|=kAnalogLeftL;
 					}
 					if(pad.AnalogLeftY>kAnalog)
 					{
-						m_analogNow|=0x04;
+						m_analogNow|=kAnalogLeftD;
 					}
 					else if(pad.AnalogLeftY<-kAnalog)
 					{
-						m_analogNow|=0x08;
+						m_analogNow|=kAnalogLeftU;
 					}
 					
 					if(pad.AnalogRightX>kAnalog)
 					{
-						m_analogNow|=0x10;
+						m_analogNow|=kAnalogRightR;
 					}
 					else if(pad.AnalogRightX<-kAnalog)
 					{
-						m_analogNow|=0x20;
+						m_analogNow|=kAnalogRightL;
 					}
 					if(pad.AnalogRightY>kAnalog)
 					{
-						m_analogNow|=0x40;
+						m_analogNow|=kAnalogRightD;
 					}
 					else if(pad.AnalogRightY<-kAnalog)
 					{
-						m_analogNow|=0x80;
+						m_analogNow|=kAnalogRightU;
 					}
 					
 					//Right Keys
 					m_dirPrevR = m_dirNowR;
 					m_dirNowR = 0;
-					if((m_analogNow&0x0020)!=0&&(m_analogNow&0x0080)!=0)
+					if((m_analogNow&kAnalogRightL)!=0&&(m_analogNow&kAnalogRightU)!=0)
 					{
 						m_dirNowR = 8;
 					}
-				   	else if((m_analogNow&0x0020)!=0&&(m_analogNow&0x0040)!=0)
+				   	else if((m_analogNow&kAnalogRightL)!=0&&(m_analogNow&kAnalogRightD)!=0)
 				   	{
 						m_dirNowR = 13;
 					}
-					else if((m_analogNow&0x0010)!=0&&(m_analogNow&0x0080)!=0)
+					else if((m_analogNow&kAnalogRightR)!=0&&(m_analogNow&kAnalogRightU)!=0)
 					{
 						m_dirNowR = 10;
 					}
-					else if((m_analogNow&0x0010)!=0&&(m_analogNow&0x0040)!=0)
+					else if((m_analogNow&kAnalogRightR)!=0&&(m_analogNow&kAnalogRightD)!=0)
 					{
 						m_dirNowR = 15;
 					}
-					else if((m_analogNow&0x0020)!=0)
+					else if((m_analogNow&kAnalogRightL)!=0)
 					{
 						m_dirNowR = 11;
 					}
-					else if((m_analogNow&0x0010)!=0)
+					else if((m_analogNow&kAnalogRightR)!=0)
 					{
 						m_dirNowR = 12;
 					}
-					else if((m_analogNow&0x0080)!=0)
+					else if((m_analogNow&kAnalogRightU)!=0)
 					{
 						m_dirNowR = 9;
 					}
-					else if((m_analogNow&0x0040)!=0)
+					else if((m_analogNow&kAnalogRightD)!=0)
 					{
 						m_dirNowR = 14;
 					}
@@ -769,22 +769,22 @@ namespace iAppli
 					m_dirNowL = 0;
 					if(m_app.AppInfos[m_app.AppIndex].AnalogKeyLeftPulsUse)
 					{
-						if((m_analogNow&0x0002)!=0)
+						if((m_analogNow&kAnalogLeftL)!=0)
 						{
 							m_dirNowL |= 1;
 							m_vm.vm.AddEvent(VM.kEventKeyPressed, m_analogPad[3],0);
 						}
-						if((m_analogNow&0x0001)!=0)
+						if((m_analogNow&kAnalogLeftR)!=0)
 						{
 							m_dirNowL |= 2;
 							m_vm.vm.AddEvent(VM.kEventKeyPressed, m_analogPad[4],0);
 						}
-						if((m_analogNow&0x0008)!=0)
+						if((m_analogNow&kAnalogLeftU)!=0)
 						{
 							m_dirNowL |= 4;
 							m_vm.vm.AddEvent(VM.kEventKeyPressed, m_analogPad[1],0);
 						}
-						if((m_analogNow&0x0004)!=0)
+						if((m_analogNow&kAnalogLeftD)!=0)
 						{
 							m_dirNowL |= 8;
 							m_vm.vm.AddEvent(VM.kEventKeyPressed, m_analogPad[6],0);
@@ -803,35 +803,35 @@ namespace iAppli
 					}
 					else
 					{
-						if((m_analogNow&0x0002)!=0&&(m_analogNow&0x0008)!=0)
+						if((m_analogNow&kAnalogLeftL)!=0&&(m_analogNow&kAnalogLeftU)!=0)
 						{
 							m_dirNowL = 16;
 						}
-				    	else if((m_analogNow&0x0002)!=0&&(m_analogNow&0x0004)!=0)
+				    	else if((m_analogNow&kAnalogLeftL)!=0&&(m_analogNow&kAnalogLeftD)!=0)
 				    	{
 						    m_dirNowL = 5;
 						}
-						else if((m_analogNow&0x0001)!=0&&(m_analogNow&0x0008)!=0)
+						else if((m_analogNow&kAnalogLeftR)!=0&&(m_analogNow&kAnalogLeftU)!=0)
 						{
 						    m_dirNowL = 2;
 				    	}
-						else if((m_analogNow&0x0001)!=0&&(m_analogNow&0x0004)!=0)
+						else if((m_analogNow&kAnalogLeftR)!=0&&(m_analogNow&kAnalogLeftD)!=0)
 						{
 						    m_dirNowL = 7;
 						}
-						else if((m_analogNow&0x0002)!=0)
+						else if((m_analogNow&kAnalogLeftL)!=0)
 						{
 							m_dirNowL = 3;
 						}
-						else if((m_analogNow&0x0001)!=0)
+						else if((m_analogNow&kAnalogLeftR)!=0)
 						{
 							m_dirNowL = 4;
 						}
-						else if((m_analogNow&0x0008)!=0)
+						else if((m_analogNow&kAnalogLeftU)!=0)
 						{
 							m_dirNowL = 1;
 						}
-						else if((m_analogNow&0x0004)!=0)
+						else if((m_analogNow&kAnalogLeftD)!=0)
 						{
 							m_dirNowL = 6;
 						}
@@ -912,7 +912,7 @@ namespace iAppli
             }
             //Pause Menu
             i = m_pause;
-			if((pad.ButtonsUp&GamePadButtons.Start)!=0||(mobilePad.Release&2)!=0)
+			if((pad.ButtonsUp&GamePadButtons.Start)!=0||(mobilePad.Release&MobilePad.kKeyIapp)!=0)
 			{
 				if((m_pause&1)!=0)
 				{

@@ -98,7 +98,7 @@ namespace iAppli {
                 {	4,	437,168,72,	}, {	172,437,168,72,	}, {	340,437,168,72,	},
             };
         private static int[]		flgTbl = new int[] {
-            0x100,0x200,0x400,0x800,0x1000,0x2000,0x4000,0x8000,0x10000,0x20000,0x40000,0x80000,
+            kKey1,kKey2,kKey3,kKey4,kKey5,kKey6,kKey7,kKey8,kKey9,kKeyAsterisk,kKey0,kKeyPound,
         };
         private static float[,]		kLayout2 =
             new float[,]			{

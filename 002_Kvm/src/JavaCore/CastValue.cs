@@ -551,7 +551,7 @@ namespace JavaCore
                         if (ValueUni.ValueObject is JavaObject)
                         {
                             JavaObject j = (ValueUni.ValueObject as JavaObject);
-                            if (j.jc.this_hash == -2083121403)  // java.lang.String
+                            if (j.jc.this_hash == java.lang.String.kHashCode)
                             {
                                 return "String<" + new string((char[])j.fields[0].GetCharArray()) + ">";
                             }

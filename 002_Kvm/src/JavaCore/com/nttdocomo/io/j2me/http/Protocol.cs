@@ -13,7 +13,7 @@ namespace JavaCore.com.nttdocomo.io.j2me.http
 			VM.TDojaVersion doja,
 			Dictionary<string, Method> native_methods)
 		{
-			if ((int)doja >= 1)
+			if (doja >= VM.TDojaVersion.k21)
 			{
 				native_methods.Add("com/nttdocomo/io/j2me/http/Protocol.checkHttpResource()I", new checkHttpResource());
 				native_methods.Add("com/nttdocomo/io/j2me/http/Protocol.initHttpInstanceLock()V", new initHttpInstanceLock());

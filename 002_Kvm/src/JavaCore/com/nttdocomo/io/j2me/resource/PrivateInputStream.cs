@@ -10,7 +10,7 @@ namespace JavaCore.com.nttdocomo.io.j2me.resource
 			VM.TDojaVersion doja,
 			Dictionary<string, Method> native_methods)
 		{
-			if ((int)doja >= 1)
+			if (doja >= VM.TDojaVersion.k21)
 			{
 				native_methods.Add("com/nttdocomo/io/j2me/resource/PrivateInputStream.open(Ljava/lang/String;)Ljava/lang/Object;",
 					new open());

@@ -9,12 +9,12 @@ namespace JavaCore.com.nttdocomo.io.j2me.scratchpad
 			VM.TDojaVersion doja,
 			Dictionary<string, Method> native_methods)
 		{
-			if ((int)doja >= 1 && (int)doja <= 2)
+			if (doja >= VM.TDojaVersion.k21 && doja <= VM.TDojaVersion.k22)
 			{
 				native_methods.Add("com/nttdocomo/io/j2me/scratchpad/Protocol.getScratchPadData0()[B", new getScratchPadData0());
 				native_methods.Add("com/nttdocomo/io/j2me/scratchpad/Protocol.getScratchPadSize0()I", new getScratchPadSize0());
 			}
-			else if ((int)doja >= 3)
+			else if (doja >= VM.TDojaVersion.k35)
 			{
 				native_methods.Add("com/nttdocomo/io/j2me/scratchpad/Protocol.getScratchPadData0(IIII)[B", new getScratchPadData0_IIII());
 				native_methods.Add("com/nttdocomo/io/j2me/scratchpad/Protocol.getScratchPadSize0(I)I", new getScratchPadSize0_I());
@@ -112,12 +112,12 @@ namespace JavaCore.com.nttdocomo.io.j2me.scratchpad
 			VM.TDojaVersion doja,
 			Dictionary<string, Method> native_methods)
 		{
-			if ((int)doja >= 1 && (int)doja <= 2)
+			if (doja >= VM.TDojaVersion.k21 && doja <= VM.TDojaVersion.k22)
 			{
 				native_methods.Add("com/nttdocomo/io/j2me/scratchpad/ScratchpadOutputStream.flushScratchPadData0([B)V",
 					new flushScratchPadData0());
 			}
-			else if ((int)doja >= 3)
+			else if (doja >= VM.TDojaVersion.k35)
 			{
 				native_methods.Add("com/nttdocomo/io/j2me/scratchpad/ScratchpadOutputStream.flushScratchPadData0([BIIII)V",
 					new flushScratchPadData0_rBIIII());
