@@ -8,7 +8,7 @@ namespace JavaCore
 		public const int NOTICE = 0;
 
 		/// <summary>Warning</summary>
-		public const int WARINIG = 1;
+		public const int WARNING = 1;
 
 		/// <summary>Error</summary>
 		public const int ERROR = 2;

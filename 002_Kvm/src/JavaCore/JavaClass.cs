@@ -791,7 +791,7 @@ namespace JavaCore
 				if( method_names.TryGetValue( "main([Ljava/lang/String;)V", out key ) )
 				{
 					env.vm.UnfinishedFinalize();
-					env.Debug.Log( 0, "/* start java application ------------------------------------------------------------------------------*/" );
+					env.Debug.Log( DebugConsole.NOTICE, "/* start java application ------------------------------------------------------------------------------*/" );
 					env.DataStack.Clear();
 					env.DataStack.Push( args );
 					env.Execute( methods[key] );
@@ -821,7 +821,7 @@ namespace JavaCore
 							JavaClass launcher = env.vm.getClass( "com/nttdocomo/ui/Launcher" );
 							
 							env.vm.UnfinishedFinalize();
-							env.Debug.Log( 0, "/* start iapp application ------------------------------------------------------------------------------*/" );
+							env.Debug.Log( DebugConsole.NOTICE, "/* start iapp application ------------------------------------------------------------------------------*/" );
 							JavaObject JO = new JavaObject( this );
 							env.DataStack.Clear();
 							env.DataStack.Push( JO );

@@ -551,12 +551,12 @@ namespace JavaCore
         {
             if ((access_flags & 8) != 0)
             {
-                this.Debug.Log(2, "Static native method does not exist. " + cmd_name, null);
+                this.Debug.Log(DebugConsole.ERROR, "Static native method does not exist. " + cmd_name, null);
                 return new DummyNativeStaticMethods(cmd_name);
             }
             else
             {
-                this.Debug.Log(2, "Native method does not exist. " + cmd_name, null);
+                this.Debug.Log(DebugConsole.ERROR, "Native method does not exist. " + cmd_name, null);
                 return new DummyNativeMethods(cmd_name);
             }
         }
@@ -606,20 +606,20 @@ namespace JavaCore
             bool result = false;
             try
             {
-                Debug.Log(0, "Processing " + file_name + "...", null);
+                Debug.Log(DebugConsole.NOTICE, "Processing " + file_name + "...", null);
                 result = this.Execute(this.getClassFileBinary(file_name), args, thread);
                 if (result)
                 {
-                    Debug.Log(0, file_name + " processed.", null);
+                    Debug.Log(DebugConsole.NOTICE, file_name + " processed.", null);
                 }
                 else
                 {
-                    Debug.Log(2, file_name + " processing failed.", null);
+                    Debug.Log(DebugConsole.ERROR, file_name + " processing failed.", null);
                 }
             }
             catch (System.Exception e)
             {
-                Debug.Log(2, e.Message, e.StackTrace);
+                Debug.Log(DebugConsole.ERROR, e.Message, e.StackTrace);
             }
             return result;
         }
@@ -637,7 +637,7 @@ namespace JavaCore
             catch (System.Exception e)
             {
                 this.RemoveClasses(class_file.this_class);
-                this.Debug.Log(2, e.Message, e.StackTrace);
+                this.Debug.Log(DebugConsole.ERROR, e.Message, e.StackTrace);
                 return false;
             }
             return true;
@@ -658,7 +658,7 @@ namespace JavaCore
                 }
 
                 string unfinished_classes_key = file_name;
-                Debug.Log(0, "Processing for " + state_log + " " + file_name + "...", null);
+                Debug.Log(DebugConsole.NOTICE, "Processing for " + state_log + " " + file_name + "...", null);
                 ClassFile class_file;
                 JavaClass jc;
                 try
@@ -708,7 +708,7 @@ namespace JavaCore
                 catch (System.Exception e)
                 {
                     this.RemoveClasses(jc.this_class);
-                    this.Debug.Log(2, e.Message, e.StackTrace);
+                    this.Debug.Log(DebugConsole.ERROR, e.Message, e.StackTrace);
                     result = false;
                 }
                 if (state_flag.HasFlag(JavaClass.StateFlag.InitializedFinish))
@@ -720,16 +720,16 @@ namespace JavaCore
                 }
                 if (result)
                 {
-                    Debug.Log(0, file_name + " " + state_log + " processed.", null);
+                    Debug.Log(DebugConsole.NOTICE, file_name + " " + state_log + " processed.", null);
                 }
                 else
                 {
-                    Debug.Log(2, file_name + " " + state_log + " processing failed.", null);
+                    Debug.Log(DebugConsole.ERROR, file_name + " " + state_log + " processing failed.", null);
                 }
             }
             catch (System.Exception ex)
             {
-                Debug.Log(2, ex.Message, ex.StackTrace);
+                Debug.Log(DebugConsole.ERROR, ex.Message, ex.StackTrace);
             }
             return result;
         }

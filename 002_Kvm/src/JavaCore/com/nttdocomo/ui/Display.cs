@@ -112,7 +112,7 @@ namespace JavaCore.com.nttdocomo.ui
             public override void Execute(Environment env)
             {
                 env.DataStack.Pop();
-                env.Debug.Log(2, "It is a method of non-implementation.", ToString());
+                env.Debug.Log(DebugConsole.ERROR, "It is a method of non-implementation.", ToString());
             }
         }
         private sealed class setSoftButtonLabels : Method

@@ -69,7 +69,7 @@ namespace JavaCore.com.nttdocomo.ui
             public override void Execute(Environment env)
             {
                 env.DataStack.Push(0);
-                env.Debug.Log(2, "It is a method of non-implementation.", null);
+                env.Debug.Log(DebugConsole.ERROR, "It is a method of non-implementation.", null);
             }
         }
         private sealed class getObexUseResource : Method

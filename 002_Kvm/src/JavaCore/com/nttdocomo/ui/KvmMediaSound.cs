@@ -36,7 +36,7 @@ namespace JavaCore.com.nttdocomo.ui
             }
             public override void Execute(Environment env)
             {
-                env.Debug.Log(2, "It is a method of non-implementation.", ToString());
+                env.Debug.Log(DebugConsole.ERROR, "It is a method of non-implementation.", ToString());
             }
         }
 

@@ -89,7 +89,7 @@ namespace JavaCore.com.nttdocomo.ui
 			{
 				env.DataStack.PopInt();
 				env.DataStack.Push(0);
-				env.Debug.Log(2, "It is a method of non-implementation.", ToString());
+				env.Debug.Log(DebugConsole.ERROR, "It is a method of non-implementation.", ToString());
 			}
 		}
 

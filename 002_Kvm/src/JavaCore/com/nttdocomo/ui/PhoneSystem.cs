@@ -629,7 +629,7 @@ class PhoneSystem {
         public override void Execute(Environment env) {
             // dummy.
             env.DataStack.Push(0);
-            env.Debug.Log(2, "It is a method of non-implementation.",ToString());
+            env.Debug.Log(DebugConsole.ERROR, "It is a method of non-implementation.",ToString());
         }
     }
     private sealed class checkSetPhoneTheme : Method {
@@ -640,7 +640,7 @@ class PhoneSystem {
         public override void Execute(Environment env) {
             // dummy.
             env.DataStack.Pop();//string
-            env.Debug.Log(2, "It is a method of non-implementation.", ToString());
+            env.Debug.Log(DebugConsole.ERROR, "It is a method of non-implementation.", ToString());
         }
     }
     private sealed class getApplicationState : Method {
@@ -651,7 +651,7 @@ class PhoneSystem {
         public override void Execute(Environment env) {
             // dummy.
             env.DataStack.Push(0); 
-            env.Debug.Log(2, "It is a method of non-implementation.", ToString());
+            env.Debug.Log(DebugConsole.ERROR, "It is a method of non-implementation.", ToString());
         }
     }
     private sealed class getSoundFile : Method {
@@ -664,7 +664,7 @@ class PhoneSystem {
 
             env.DataStack.PopInt();
             env.DataStack.Push(new byte[0]);
-            env.Debug.Log(2, "It is a method of non-implementation.", ToString());
+            env.Debug.Log(DebugConsole.ERROR, "It is a method of non-implementation.", ToString());
         }
     }
     private sealed class getMediaData : Method {
@@ -677,7 +677,7 @@ class PhoneSystem {
            
             env.DataStack.PopInt();
             env.DataStack.Push(new byte[0]);
-            env.Debug.Log(2, "It is a method of non-implementation.", ToString());
+            env.Debug.Log(DebugConsole.ERROR, "It is a method of non-implementation.", ToString());
         }
     }
     private sealed class initMovieProperties : Method {
@@ -687,7 +687,7 @@ class PhoneSystem {
         }
         public override void Execute(Environment env) {
             // dummy.
-            env.Debug.Log(2, "It is a method of non-implementation.", ToString());
+            env.Debug.Log(DebugConsole.ERROR, "It is a method of non-implementation.", ToString());
         }
     }
     private sealed class getMovieTrackNum : Method {
@@ -699,7 +699,7 @@ class PhoneSystem {
             // dummy.
             env.DataStack.PopInt();
             env.DataStack.Push(0);
-            env.Debug.Log(2, "It is a method of non-implementation.", ToString());
+            env.Debug.Log(DebugConsole.ERROR, "It is a method of non-implementation.", ToString());
         }
     }
     private sealed class setAttribute : Method {
@@ -724,7 +724,7 @@ class PhoneSystem {
                 case DEV_KEYPAD:
                     break;
                 default:
-                    env.Debug.Log(1, "This attribute is not supported. [" + type + "]",ToString());
+                    env.Debug.Log(DebugConsole.WARNING, "This attribute is not supported. [" + type + "]",ToString());
                     break;
             }
         }
@@ -763,7 +763,7 @@ class PhoneSystem {
             // dummy.
             env.DataStack.Pop();
             env.DataStack.Push(0);
-            env.Debug.Log(2, "It is a method of non-implementation.",ToString());
+            env.Debug.Log(DebugConsole.ERROR, "It is a method of non-implementation.",ToString());
         }
     }
     private sealed class playSound : Method {
@@ -774,7 +774,7 @@ class PhoneSystem {
         public override void Execute(Environment env) {
             // dummy.
             env.DataStack.Pop();
-            env.Debug.Log(2, "It is a method of non-implementation.",ToString());
+            env.Debug.Log(DebugConsole.ERROR, "It is a method of non-implementation.",ToString());
         }
     }
 
