@@ -453,13 +453,13 @@ namespace iAppli
                 {
                     Directory.CreateDirectory( path );
                     Directory.CreateDirectory( path + "/sp" );
-                    DefreezePackage( file, path );
+                    ExtractPackage( file, path );
                 }
             }
         }
 
         //! jamファイルをパスに展開する
-        private static void DefreezePackage( string file, string path )
+        private static void ExtractPackage( string file, string path )
         {
             Stream stream = new FileStream( file, FileMode.Open, FileAccess.Read );
             Jar jar = new Jar( stream );
@@ -467,7 +467,7 @@ namespace iAppli
             string filepath;
             for( int i = 0; i < size; i++ )
             {
-                byte[] buf = jar.Defreeze( i, out filepath );
+                byte[] buf = jar.Extract( i, out filepath );
                 if (buf.Length == 0)
                 {
                     string tmp = path + '/' + filepath;

@@ -29,7 +29,7 @@ namespace JavaCore
 		{
 		}
 
-		public byte[] Defreeze(string path)
+		public byte[] Extract(string path)
 		{
 			byte[] bytes;
 			return this.entries.TryGetValue(path, out bytes) ? bytes : null;
@@ -40,7 +40,7 @@ namespace JavaCore
 			return this.paths.Count;
 		}
 
-		public byte[] Defreeze(int index, out string path)
+		public byte[] Extract(int index, out string path)
 		{
 			path = this.paths[index];
 			return this.entries[path];

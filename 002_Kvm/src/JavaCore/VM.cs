@@ -592,7 +592,7 @@ namespace JavaCore
             file_name = this.GetPlatformClassName(file_name);
             foreach (Jar jar in this.Jars)
             {
-                s = jar.Defreeze(file_name);
+                s = jar.Extract(file_name);
                 if (s != null)
                 {
                     return s;

@@ -49,7 +49,7 @@ namespace JavaCore.com.nttdocomo.ui
 						System.Array.Copy(env.vm.RunAppJam.GetSpData(pos), offset, buf, 0, len);
 					}else if(path.StartsWith("resource:///")){
 						path = path.Remove(0, 12);
-						buf = env.vm.Jars[env.vm.Jars.Count-1].Defreeze(path);
+						buf = env.vm.Jars[env.vm.Jars.Count-1].Extract(path);
 					}else{
 				        throw new System.Exception("MediaDataImpl.use_x2 is not implemented");
 					}

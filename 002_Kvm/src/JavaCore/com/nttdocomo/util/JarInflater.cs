@@ -54,7 +54,7 @@ namespace JavaCore.com.nttdocomo.util
 				int i = env.DataStack.PopInt();
 				JavaObject class1 = (JavaObject)env.DataStack.Pop();
 				string text = new string(that.fields[0].GetCharArray());
-				byte[] buf = env.vm.JarInflater[i - 1].Defreeze(text);
+				byte[] buf = env.vm.JarInflater[i - 1].Extract(text);
 				env.DataStack.Push(buf.Length);
 				buf = null;
 				env.Debug.Assert(false, "It is a method of non-implementation.", ToString());
@@ -86,7 +86,7 @@ namespace JavaCore.com.nttdocomo.util
 				int i = env.DataStack.PopInt();
 				JavaObject class1 = (JavaObject)env.DataStack.Pop();
 				string text = new string(that.fields[0].GetCharArray());
-				env.DataStack.Push(env.vm.JarInflater[i - 1].Defreeze(text));
+				env.DataStack.Push(env.vm.JarInflater[i - 1].Extract(text));
 			}
 		}
 

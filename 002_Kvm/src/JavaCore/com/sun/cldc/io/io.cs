@@ -157,7 +157,7 @@ namespace JavaCore.com.sun.cldc {
 								var jar = env.vm.Jars[env.vm.Jars.Count - 1];
 								byte[] bytes;
 								name = name.Replace("///", "");
-								bytes = jar.Defreeze(name);
+								bytes = jar.Extract(name);
 								if (bytes != null) {
 									res = new ResourceStream();
 									res.bytes = bytes;

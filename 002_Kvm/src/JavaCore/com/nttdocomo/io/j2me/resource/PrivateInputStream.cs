@@ -39,7 +39,7 @@ namespace JavaCore.com.nttdocomo.io.j2me.resource
 				{
 					//MIDlet suite JARのみ検索
 					var jar = env.vm.Jars[env.vm.Jars.Count-1];
-					var data = jar.Defreeze(file_name);
+					var data = jar.Extract(file_name);
 					if (data != null)
 					{
 						stream = new ResourceStream();
