@@ -46,7 +46,7 @@ namespace audio
 			get { return soundId; }
 		}
 
-		public virtual bool IsPlayer
+		public virtual bool IsPlaying
 		{
 			get { return false; }
 		}
@@ -281,7 +281,7 @@ namespace audio
 		
 		#region Properties
 
-		public override bool IsPlayer
+		public override bool IsPlaying
 		{
 			get { return playFlag; }
 		}

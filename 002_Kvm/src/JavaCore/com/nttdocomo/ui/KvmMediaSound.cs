@@ -173,7 +173,7 @@ namespace JavaCore.com.nttdocomo.ui
                 {
                     snd = env.vm.SoundResource2[soundResource];
                 }
-                env.DataStack.Push(snd.IsPlayer ? 1 : 0);
+                env.DataStack.Push(snd.IsPlaying ? 1 : 0);
             }
         }
 
