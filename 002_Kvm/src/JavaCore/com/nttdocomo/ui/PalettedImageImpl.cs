@@ -37,7 +37,7 @@ namespace JavaCore.com.nttdocomo.ui
 		{
 			public instantiate() : base(JAVA.ACC_NATIVE|JAVA.ACC_PRIVATE|JAVA.ACC_STATIC)
 			{
-				ushort num = parameters_size = parameters_real_size = 1;
+				parameters_size = parameters_real_size = 1;
 			}
 
 			public override void Execute(Environment env)
@@ -82,7 +82,7 @@ namespace JavaCore.com.nttdocomo.ui
 		{
 			public getColors0() : base(JAVA.ACC_NATIVE|JAVA.ACC_PRIVATE|JAVA.ACC_STATIC)
 			{
-				ushort num = parameters_size = parameters_real_size = unchecked((ushort)1);
+				parameters_size = parameters_real_size = 1;
 			}
 
 			public override void Execute(Environment env)
@@ -97,14 +97,14 @@ namespace JavaCore.com.nttdocomo.ui
 		{
 			public getWidth0() : base(JAVA.ACC_NATIVE|JAVA.ACC_PRIVATE|JAVA.ACC_STATIC)
 			{
-				ushort num = parameters_size = parameters_real_size = unchecked((ushort)1);
+				parameters_size = parameters_real_size = 1;
 			}
 
 			public override void Execute(Environment env)
 			{
 				int i = env.DataStack.PopInt();
-				Image class1 = env.vm.ImageResource2[i];
-				env.DataStack.Push(class1.Width);
+				Image image = env.vm.ImageResource2[i];
+				env.DataStack.Push(image.Width);
 			}
 		}
 
@@ -112,14 +112,14 @@ namespace JavaCore.com.nttdocomo.ui
 		{
 			public getHeight0() : base(JAVA.ACC_NATIVE|JAVA.ACC_PRIVATE|JAVA.ACC_STATIC)
 			{
-				ushort num = parameters_size = parameters_real_size = unchecked((ushort)1);
+				parameters_size = parameters_real_size = 1;
 			}
 
 			public override void Execute(Environment env)
 			{
 				int i = env.DataStack.PopInt();
-				Image class1 = env.vm.ImageResource2[i];
-				env.DataStack.Push(class1.Height);
+				Image image = env.vm.ImageResource2[i];
+				env.DataStack.Push(image.Height);
 			}
 		}
 
@@ -127,7 +127,7 @@ namespace JavaCore.com.nttdocomo.ui
 		{
 			public getPalette0() : base(JAVA.ACC_NATIVE|JAVA.ACC_PRIVATE|JAVA.ACC_STATIC)
 			{
-				ushort num = parameters_size = parameters_real_size = unchecked((ushort)1);
+				parameters_size = parameters_real_size = 1;
 			}
 
 			public override void Execute(Environment env)
@@ -144,7 +144,7 @@ namespace JavaCore.com.nttdocomo.ui
 		{
 			public setPalette0() : base(JAVA.ACC_NATIVE|JAVA.ACC_PRIVATE|JAVA.ACC_STATIC)
 			{
-				ushort num = parameters_size = parameters_real_size = unchecked((ushort)2);
+				parameters_size = parameters_real_size = 2;
 			}
 
 			public override void Execute(Environment env)
@@ -158,7 +158,7 @@ namespace JavaCore.com.nttdocomo.ui
 		{
 			public dispose0() : base(JAVA.ACC_NATIVE|JAVA.ACC_PRIVATE|JAVA.ACC_STATIC)
 			{
-				ushort num = parameters_size = parameters_real_size = unchecked((ushort)1);
+				parameters_size = parameters_real_size = 1;
 			}
 
 			public override void Execute(Environment env)
@@ -171,7 +171,7 @@ namespace JavaCore.com.nttdocomo.ui
 		{
 			public installFinalizer() : base(JAVA.ACC_NATIVE|JAVA.ACC_PRIVATE)
 			{
-				ushort num = parameters_size = parameters_real_size = unchecked((ushort)1);
+				parameters_size = parameters_real_size = 1;
 			}
 
 			public override void Execute(Environment env)

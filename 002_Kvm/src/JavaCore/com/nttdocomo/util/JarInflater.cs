@@ -20,14 +20,14 @@ namespace JavaCore.com.nttdocomo.util
 		{
 			public openJar() : base(JAVA.ACC_NATIVE|JAVA.ACC_PRIVATE)
 			{
-				ushort num = parameters_size = parameters_real_size = unchecked((ushort)2);
+				parameters_size = parameters_real_size = 2;
 			}
 
 			public override void Execute(Environment env)
 			{
 				GC.Collect();
 				byte[] bytes = env.DataStack.PopUnsignedByteArray();
-				JavaObject that = (JavaObject)env.DataStack.Pop();
+				JavaObject inflater = (JavaObject)env.DataStack.Pop();
 				for (int i = 0; i < env.vm.JarInflater.Length; i++)
 				{
 					if (env.vm.JarInflater[i] == null)
@@ -45,15 +45,15 @@ namespace JavaCore.com.nttdocomo.util
 		{
 			public getJarSize() : base(JAVA.ACC_NATIVE|JAVA.ACC_PRIVATE)
 			{
-				ushort num = parameters_size = parameters_real_size = unchecked((ushort)3);
+				parameters_size = parameters_real_size = 3;
 			}
 
 			public override void Execute(Environment env)
 			{
-				JavaObject that = (JavaObject)env.DataStack.Pop();
+				JavaObject name = (JavaObject)env.DataStack.Pop();
 				int i = env.DataStack.PopInt();
-				JavaObject class1 = (JavaObject)env.DataStack.Pop();
-				string text = new string(that.fields[0].GetCharArray());
+				JavaObject inflater = (JavaObject)env.DataStack.Pop();
+				string text = new string(name.fields[0].GetCharArray());
 				byte[] buf = env.vm.JarInflater[i - 1].Extract(text);
 				env.DataStack.Push(buf.Length);
 				buf = null;
@@ -65,7 +65,7 @@ namespace JavaCore.com.nttdocomo.util
 		{
 			public getJar() : base(JAVA.ACC_NATIVE|JAVA.ACC_PRIVATE)
 			{
-				ushort num = parameters_size = parameters_real_size = unchecked((ushort)3);
+				parameters_size = parameters_real_size = 3;
 			}
 
 			private static string[] kTest = new string[]{
@@ -82,10 +82,10 @@ namespace JavaCore.com.nttdocomo.util
 			public override void Execute(Environment env)
 			{
 				GC.Collect();
-				JavaObject that = (JavaObject)env.DataStack.Pop();
+				JavaObject name = (JavaObject)env.DataStack.Pop();
 				int i = env.DataStack.PopInt();
-				JavaObject class1 = (JavaObject)env.DataStack.Pop();
-				string text = new string(that.fields[0].GetCharArray());
+				JavaObject inflater = (JavaObject)env.DataStack.Pop();
+				string text = new string(name.fields[0].GetCharArray());
 				env.DataStack.Push(env.vm.JarInflater[i - 1].Extract(text));
 			}
 		}
@@ -94,13 +94,13 @@ namespace JavaCore.com.nttdocomo.util
 		{
 			public closeJar() : base(JAVA.ACC_NATIVE|JAVA.ACC_PRIVATE)
 			{
-				ushort num = parameters_size = parameters_real_size = unchecked((ushort)2);
+				parameters_size = parameters_real_size = 2;
 			}
 
 			public override void Execute(Environment env)
 			{
 				int i = env.DataStack.PopInt();
-				JavaObject class1 = (JavaObject)env.DataStack.Pop();
+				JavaObject inflater = (JavaObject)env.DataStack.Pop();
 				if (i > 0)
 					env.vm.JarInflater[i - 1] = null;
 			}
