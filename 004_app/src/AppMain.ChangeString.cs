@@ -9,24 +9,24 @@ namespace iAppli
             public override void Execute(JavaCore.Environment env)
             {
                 /* パラメータ解析 */
-                int param_1 = env.DataStack.PopInt();
-                int param_2 = env.DataStack.PopInt();
-                sbyte[] param_3 = env.DataStack.PopByteArray();
-                JavaCore.JavaObject param_4 = env.DataStack.Pop() as JavaCore.JavaObject;
+                int size = env.DataStack.PopInt();
+                int start = env.DataStack.PopInt();
+                sbyte[] change_string = env.DataStack.PopByteArray();
+                JavaCore.JavaObject canvas = env.DataStack.Pop() as JavaCore.JavaObject;
 
                 /* 文字列変換 */
-                char[] char_str = new char[param_1];
+                char[] char_str = new char[size];
                 char[] str = null;
 
-                for (int index = 0; index < param_1; index++)
+                for (int index = 0; index < size; index++)
                 {
-                    if (param_3[param_2 + index] == 0)
+                    if (change_string[start + index] == 0)
                     {
                         char_str[index] = (char)0x20;
                     }
                     else
                     {
-                        char_str[index] = (char)param_3[param_2 + index];
+                        char_str[index] = (char)change_string[start + index];
                     }
                 }
                 String trim_str = new string(char_str);
