@@ -10,12 +10,14 @@ namespace iAppli.Tests
 {
     public class SoundTests
     {
-        [Fact]
-        public void GmVoiceSoundsAtItsNoteAndIsSilentWhenReleased()
+        [Theory]
+        [InlineData(0)]
+        [InlineData(31)]
+        public void GmVoiceSoundsAtItsNoteAndIsSilentWhenReleased(byte program)
         {
             const double rate = 44100, freq = 440, sec = 1.0;
-            // program 0 (AL4, every Multiple 1): key off at sec minus the carriers' longest release
-            GM.WaveGenerator voice = GM.GetWaveGenerator(false, 0, freq, sec);
+            // program 0 (AL4, every Multiple 1), program 31 (AL0, carrier Multiple 1): key off at sec minus the carriers' longest release
+            GM.WaveGenerator voice = GM.GetWaveGenerator(false, program, freq, sec);
             double[] s = new double[(int)(rate * 1.2)];
             for (int i = 0; i < s.Length; i++)
             {
